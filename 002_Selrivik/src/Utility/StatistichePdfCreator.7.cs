@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+using iTextSharp.text.pdf;
+using iTextSharp.text;
+using Selrivik.DataAccess;
+using Selrivik.Com.CalsavoSA;
+using Selrivik.SmsService;
+using System.Windows.Forms;
+using Selrivik.Fatture;
+using Selrivik.I_Frammenti;
+
+namespace Selrivik.Utility
+{
+    public partial class StatistichePdfCreator
+    {
+        #region StatCli
+
+        private partial class StatCli
+        {
+            /// <summary>
+            /// Client totals keyed by year, each value being that year's total amount.
+            /// </summary>
+            public Dictionary<int, decimal> TotaleByAnno { get; set; }
+        }
+        #endregion
+
+        /// <summary>
+        /// Raised when PDF generation ends; success tells whether the file at path was produced.
+        /// </summary>
+        public delegate void PdfCompletatoHandler(bool success, string path);
+    }
+}
