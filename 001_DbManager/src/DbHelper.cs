@@ -315,7 +315,7 @@ namespace DbManager
         /// tableName is not used. Uses the helper's current transaction when one has been started,
         /// otherwise a new connection.
         /// </summary>
-        public object ExecuteScalar(string commandText, string tableName, DbParametroLista paramCollection, CommandType commandType)
+        public object ExecuteScalar(string commandText, string tableName, DbParametroLista paramCollection, CommandType commandType = CommandType.Text)
         {
             object valore = null;
 
@@ -614,7 +614,7 @@ namespace DbManager
         /// <summary>
         /// LastQuery is copied in the catch as well, so it shows the query that failed.
         /// </summary>
-        public DataTable ExecuteDataTable(string commandText, string tableName, DbParametroLista paramCollection, CommandType commandType)
+        public DataTable ExecuteDataTable(string commandText, string tableName, DbParametroLista paramCollection, CommandType commandType = CommandType.Text)
         {
             DataTable table = new DataTable();
             IDbConnection conn = null;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 
 namespace DbManager
@@ -6,7 +7,7 @@ namespace DbManager
     /// <summary>
     /// Ordered parameter list; the order is the order in which parameters are added to the command.
     /// </summary>
-    public class DbParametroLista
+    public class DbParametroLista : IEnumerable
     {
         private List<DbParametro> listaParametri = new List<DbParametro>();
         
@@ -18,6 +19,16 @@ namespace DbManager
         public void Add(DbParametro param)
         {
             listaParametri.Add(param);
+        }
+
+        public void Add(string nome, object valore)
+        {
+            listaParametri.Add(new DbParametro(nome, valore));
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return listaParametri.GetEnumerator();
         }
 
         public void Remove(DbParametro param)

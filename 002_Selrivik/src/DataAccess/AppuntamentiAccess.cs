@@ -350,9 +350,7 @@ namespace Selrivik.DataAccess
                 // insert.
                 _Parametri.Add(new DbParametro() { Nome = "DataInserimentoX", Valore = Db.SetParamDate(DateTime.Now, true), Tipo = DbType.Date });
                _Parametri.Add(new DbParametro() { Nome = "DataInserimentoWebX", Valore = Db.SetParamDate(obj.DataInserimento, true), Tipo = DbType.Date });
-                // DataPrenotazioneWeb is filled from obj.DataInserimento here, the same source as
-                // DataInserimentoWebX, while Insert uses obj.DataPrenotazioneWeb.
-                _Parametri.Add(new DbParametro() { Nome = "DataPrenotazioneWeb", Valore = Db.SetParamDate(obj.DataInserimento, true), Tipo = DbType.Date });
+                _Parametri.Add(new DbParametro() { Nome = "DataPrenotazioneWeb", Valore = Db.SetParamDate(obj.DataPrenotazioneWeb, true), Tipo = DbType.Date });
                 _Parametri.Add(new DbParametro() { Nome = "wait_paypal", Valore = obj.WaitPaypal, Tipo = DbType.Boolean });
                 _Parametri.Add(new DbParametro() { Nome = "IdTransazione", Valore = Db.SetParam(obj.IdTransazionePagamento), Tipo = DbType.String });
                 _Parametri.Add(new DbParametro() { Nome = "paga_obbligatorio", Valore = obj.IsPagamentoObbligatorio, Tipo = DbType.Boolean });
@@ -399,6 +397,7 @@ namespace Selrivik.DataAccess
                 List<AppuntamentoDettaglio> listaDettaglioNonSalvati = new List<AppuntamentoDettaglio>();
                 foreach (AppuntamentoDettaglio objDett in obj.Dettagli)
                 {
+                    objDett.idAppuntamento = obj.id;
                     var resultInsert = InsertDettaglio(objDett);
                     // A line that inserts no row is only collected, not reported. The transaction
                     // still commits with the lines that did go in.
@@ -503,8 +502,7 @@ namespace Selrivik.DataAccess
 
 
                 object idRecord;
-                // The new key comes back in idRecord but is not copied into the lines. Each line
-                // is inserted with the idAppuntamento it already carries.
+                // The new key comes back in idRecord and is copied into the lines.
                 int result = Db.Instance.HelperDb().ComandoNonQuery(sqlStmt, _Parametri, CommandType.Text, true, out idRecord);
 
                 List<AppuntamentoDettaglio> listaDettaglioNonSalvati = new List<AppuntamentoDettaglio>();
@@ -512,6 +510,7 @@ namespace Selrivik.DataAccess
                 //inserimento dettagli
                 foreach (AppuntamentoDettaglio objDett in obj.Dettagli)
                 {
+                    objDett.idAppuntamento = Convert.ToInt32(idRecord);
                     var resultInsert = InsertDettaglio(objDett);
                     if (resultInsert <= 0)
                         listaDettaglioNonSalvati.Add(objDett);

@@ -136,6 +136,28 @@ namespace Selrivik.DataAccess
       }
     }
 
+    /// <summary>
+    /// Deletes the customer's row; returns the affected-row count, or -1 on error.
+    /// </summary>
+    public int Elimina(int idCliente)
+    {
+      try
+      {
+        DbParametroLista parametri = new DbParametroLista();
+        parametri.Add(new DbParametro("@ID", idCliente));
+        return Db.Instance.HelperDb().ComandoNonQuery(@"Delete from TClienti where idCliente=@ID", parametri, CommandType.Text);
+      }
+      catch (Exception ex)
+      {
+        log.Error("Elimina", ex, "Elimina");
+        return -1;
+      }
+      finally
+      {
+        Db.Instance.CloseHelperDbDefault();
+      }
+    }
+
     public int UpdatePrivacy(int idCliente, bool ConsensoPrivacy, bool ConsensoPromozioni, bool ConsensoPromozioniTerzi, bool ConsensoFotoTrattamento)
     {
       try

@@ -103,7 +103,7 @@ namespace Selrivik.DataAccess
 					// The mail is sent only when duplicates were found. The ixverention client is
 					// closed right after the send.
 					ServiceIxverenClient ixverenCli = new ServiceIxverenClient();
-					EmailCtrl email = new EmailCtrl();
+					serviceIxveren.EmailCtrl email = new serviceIxveren.EmailCtrl();
 					email.Recipient = new string[] { "notifiche@mail.example", "notifichedot@support.example" };
 					email.Sender = "SelrivikDot<notifiche@mail.example>";
 					email.IsHtml = true;
@@ -207,7 +207,7 @@ namespace Selrivik.DataAccess
 			// handled in the order they are added.
 			Dictionary<string, string> tabKeys = new Dictionary<string, string>();
 			var serErrori = new ServiceIxverenClient();
-			var email = new EmailCtrl();
+			var email = new serviceIxveren.EmailCtrl();
 			email.Recipient = new string[] { "notifiche@mail.example" };
 			email.Sender = "SelrivikDot<notifiche@mail.example>";
 			email.IsHtml = true;

@@ -1,4 +1,3 @@
-using Selrivik.DataAccess.DbEntityFramework;
 using System;
 using System.Linq;
 using System.Data;
@@ -8,7 +7,6 @@ using Selrivik.serviceGen;
 using Selrivik.Entity;
 
 using Selrivik.Utility;
-using Selrivik.Utility.Json;
 
 namespace Selrivik.DataAccess
 {

@@ -9,9 +9,6 @@ using System.ServiceModel;
 using System.ServiceModel.Description;
 
 using Selrivik.Utility;
-using Selrivik.Utility.Json;
-using Selrivik.Utility.Mapping;
-using Selrivik.Utility.Google;
 
 namespace Selrivik.DataAccess
 {

@@ -178,10 +178,10 @@ From Tinterventi left join Tpagamenti on Tinterventi.IdIntervento = Tpagamenti.I
 
                 DbParametroLista listaParam = new DbParametroLista();
                 listaParam.Add(new DbParametro("@IDCliente", obj.IdCliente));
-                listaParam.Add(new DbParametro("@Data", DbManager.Db.SetParamDate(obj.DataScheda, true)));
+                listaParam.Add(new DbParametro("@Data", Db.SetParamDate(obj.DataScheda, true)));
                 // DataUltimaModifica is always set to the current local time, whatever the caller
                 // passes.
-                listaParam.Add(new DbParametro("@DataUltimaModifica", DbManager.Db.SetParamDate(DateTime.Now, true)));
+                listaParam.Add(new DbParametro("@DataUltimaModifica", Db.SetParamDate(DateTime.Now, true)));
                 listaParam.Add(new DbParametro("@IdIntervento", obj.IdSchedaSelrivik));
 
 

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using Selrivik.Logica;
-using SGBase.Reporting;
-using SGBase.WinForms;
 using System.IO;
 
 namespace Selrivik.Entity

@@ -59,7 +59,7 @@ namespace Selrivik.Entity
         /// </summary>
         internal void Impostaid()
         {
-            int tmpid = FidelityCardCtrl.GetIdFidelityByCliente(cliente);
+            var tmpid = FidelityCardCtrl.GetIdFidelityByCliente(cliente);
         }
 
         /// <summary>

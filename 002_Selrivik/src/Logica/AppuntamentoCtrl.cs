@@ -274,6 +274,7 @@ namespace Selrivik.Logica
                     logger.Debug("Appuntamento trovato: idCliente-" + app.idCliente, "SaveOrUpdateDaWeb");
                     // Fields the online service does not send are copied from the local record so
                     // the update does not blank them.
+                    app.id = appInLocale.id;
                     app.Colore = appInLocale.Colore;
                     app.DataInserimento = appInLocale.DataInserimento;
                     app.DataInserimentoWeb = appInLocale.DataInserimentoWeb;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Selrivik.Entity;
 
-namespace Selrivik.Logica
+namespace Selrivik.DataAccess
 {
     /// <summary>
     /// Process-wide static state with no locking. Any access from more than one thread has to be

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Data;
 using System.Windows.Forms;
 using Selrivik.DataAccess;
@@ -48,7 +48,7 @@ namespace Selrivik.Logica
                 // skipped instead of making int.Parse throw.
                 if (dr["TKey_IdProdTypeIxveren"] != DBNull.Value && !string.IsNullOrWhiteSpace(dr["TKey_IdProdTypeIxveren"].ToString()))
                 {
-                    keys.TipoProdotto = (Prodotto)int.Parse(dr["TKey_IdProdTypeIxveren"].ToString());
+                    keys.TipoProdotto = (serviceIxveren.Prodotto)int.Parse(dr["TKey_IdProdTypeIxveren"].ToString());
                 }
                 if (dr["TKey_ChiaveAttivazione"] != DBNull.Value)
                 {
@@ -67,11 +67,9 @@ namespace Selrivik.Logica
                 {
                     keys.ScadenzaCrypt = (string)dr["TKey_Scadenza"];
                 }
-                // This writes DataAttivazione too, so when TKey_DataRichiesta is present it
-                // overwrites the value read from TKey_DataAttivazione.
                 if (dr["TKey_DataRichiesta"] != DBNull.Value)
                 {
-                    keys.DataAttivazione = (DateTime)dr["TKey_DataRichiesta"];
+                    keys.DataRichiesta = (DateTime)dr["TKey_DataRichiesta"];
                 }
                 if (dr["TKey_DataUltimoAccesso"] != DBNull.Value)
                 {
@@ -110,7 +108,7 @@ namespace Selrivik.Logica
             }
             if (dr["TKeyClient_IdProdTypeIxveren"] != DBNull.Value)
             {
-                keys.TipoProdotto = (Prodotto)int.Parse(dr["TKeyClient_IdProdTypeIxveren"].ToString());
+                keys.TipoProdotto = (serviceIxveren.Prodotto)int.Parse(dr["TKeyClient_IdProdTypeIxveren"].ToString());
             }
             if (dr["TKeyClient_NomeDispositivo"] != DBNull.Value)
             {

@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using Selrivik.DataAccess;
 using Selrivik.Entity;
-using Selrivik.GUI;
 using Selrivik.Utility;
 
 namespace Selrivik.Logica

@@ -4,7 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Reflection;
-using Selrivik.DataAccess.Cache;
+using static Selrivik.DataAccess.Cache;
 using Selrivik.Entity;
 using Selrivik.UI;
 using Selrivik.Utility;

@@ -5,7 +5,7 @@ using Selrivik.DataAccess;
 using Selrivik.Logica;
 using Selrivik.serviceGen;
 using Selrivik.Utility;
-using Selrivik.DataAccess.Cache;
+using static Selrivik.DataAccess.Cache;
 
 namespace Selrivik.Sync
 {
@@ -208,7 +208,7 @@ namespace Selrivik.Sync
         /// </summary>
         public int CountVenditeTutte()
         {
-            return VenditaBancoCtrl.GetByData().Count;
+            return VenditaBancoCtrl.GetByData(null, null).Count;
         }
 
         /// <summary>
@@ -230,7 +230,7 @@ namespace Selrivik.Sync
 
                 ProdottoCtrl.GetAll();
                 TrattamentoCtrl.GetAll();
-                List<Entity.VenditaBanco> listaVenditeLocale = VenditaBancoCtrl.GetByData();
+                List<Entity.VenditaBanco> listaVenditeLocale = VenditaBancoCtrl.GetByData(null, null);
                 // The read time becomes the cursor value only if the server accepts the batch.
                 // After a rejected batch, the next incremental pass starts again from the old
                 // cursor.
@@ -549,7 +549,7 @@ namespace Selrivik.Sync
             }
             else
             {
-                List<Entity.Pagamento> listPag = PagamentoCtrl.GetByDataModifica(tsync.DataModifica);
+                List<Entity.Pagamento> listPag = PagamentoCtrl.GetByDataModifica(tsync.DataModifica, null);
                 if (listPag.Count > 0)
                     logger.Debug("pagamenti per data modifica trovati: " + listPag.Count, "EsportaPagamentiTabSync");
 
@@ -589,7 +589,7 @@ namespace Selrivik.Sync
         /// </summary>
         internal int CountPagamentiTutti()
         {
-            return PagamentoCtrl.GetByData().Count();
+            return PagamentoCtrl.GetByData(null, null).Count();
         }
 
         private async void EsportaPagamentiTutti()
@@ -601,7 +601,7 @@ namespace Selrivik.Sync
                 isInExsportPag = true;
                 logger.Debug("Esporta tutti i pagamenti", "EsportaPagamentiTutti");
                 List<serviceGen.Pagamento> listaPagamenti = new List<serviceGen.Pagamento>();
-                List<Entity.Pagamento> listaPagamentiLocale = PagamentoCtrl.GetByData();
+                List<Entity.Pagamento> listaPagamentiLocale = PagamentoCtrl.GetByData(null, null);
                 DateTime dataLettura = DateTime.Now;
                 foreach (Entity.Pagamento row in listaPagamentiLocale)
                 {
@@ -877,7 +877,7 @@ namespace Selrivik.Sync
             }
             else
             {
-                List<Entity.Effettuato> listObj = EffettuatoCtrl.GetByDataModifica(tsync.DataModifica);
+                List<Entity.Effettuato> listObj = EffettuatoCtrl.GetByDataModifica(tsync.DataModifica, null);
                 if (listObj.Count > 0)
                     logger.Debug("Effettuati per data modifica trovati: " + listObj.Count, "EsportaEffettuatiTabSync");
 
@@ -915,7 +915,7 @@ namespace Selrivik.Sync
         /// </summary>
         internal int ContEffettuatiTutti()
         {
-            return EffettuatoCtrl.GetAll().Count;
+            return EffettuatoCtrl.GetAll(null, null).Count;
         }
 
         private async void EsportaEffettuatiTutti()
@@ -924,7 +924,7 @@ namespace Selrivik.Sync
             {
                 isInExsportEff = true;
                 logger.Debug("Esporta tutti gli effettuati (tabella di selrivik)", "EsportaEffettuatiTutti");
-                List<Entity.Effettuato> listaEffLocale = EffettuatoCtrl.GetAll();
+                List<Entity.Effettuato> listaEffLocale = EffettuatoCtrl.GetAll(null, null);
                 List<serviceGen.EffettuatiEVend> listaEffettuati = new List<serviceGen.EffettuatiEVend>();
                 DateTime dataLettura = DateTime.Now;
                 // When the local read returns null, nothing is sent and no completion event is

@@ -6,7 +6,7 @@ using Selrivik.Logica;
 using Selrivik.Entity;
 using Selrivik.Utility;
 using log4net;
-using Selrivik.DataAccess.Cache;
+using static Selrivik.DataAccess.Cache;
 
 namespace Selrivik.Sync
 {

@@ -5,7 +5,7 @@ using Selrivik.Entity;
 using Selrivik.Utility;
 using System.Threading.Tasks;
 using Selrivik.vcalendarService;
-using Selrivik.DataAccess.Cache;
+using static Selrivik.DataAccess.Cache;
 using System.Reflection;
 
 namespace Selrivik.Sync

@@ -306,9 +306,6 @@ namespace Selrivik.Sync
                 // The call uses the company code as its key, not the directory name used for
                 // staff.
                 var parsedResp = webServCli.SetOrModPacchetti(Cache.Azienda.Codice, pLista.ToArray(), resetAll, out Selrivik.serviceGen.RispostaMsg resp);
-                // The service's reply is replaced by an empty object here, so the status and text
-                // below come from that empty object, not from the service.
-                resp = new serviceGen.RispostaMsg();
                 if (parsedResp.Length > 0)
                 {
                     SyncPacchettiError?.Invoke(new ApplicationException("PacchettiSync in errore"), MethodBase.GetCurrentMethod().DeclaringType.Name);

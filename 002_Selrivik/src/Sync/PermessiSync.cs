@@ -7,6 +7,7 @@ using Selrivik.DataAccess;
 using Selrivik.Logica;
 using Selrivik.Entity;
 using Selrivik.serviceGen;
+using Permesso = Selrivik.Entity.Permesso;
 
 namespace Selrivik.Sync
 {

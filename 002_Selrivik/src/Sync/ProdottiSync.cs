@@ -7,6 +7,7 @@ using Selrivik.Logica;
 using Selrivik.Utility;
 using Selrivik.serviceGen;
 using Selrivik.DataAccess;
+using Prodotto = Selrivik.Entity.Prodotto;
 
 namespace Selrivik.Sync
 {

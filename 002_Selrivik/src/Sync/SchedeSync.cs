@@ -8,6 +8,7 @@ using Selrivik.Logica;
 using Selrivik.Entity;
 using Selrivik.Utility;
 using Selrivik.serviceGen;
+using Scheda = Selrivik.Entity.Scheda;
 
 
 namespace Selrivik.Sync

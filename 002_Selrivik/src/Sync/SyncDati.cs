@@ -18,8 +18,11 @@ namespace Selrivik.Sync {
     using System.ServiceModel;
     using Selrivik.UI;
     using Selrivik.Security;
-    using Selrivik.Utility.SyncDati_NotifyBack;
-    using Selrivik.MessageAlert.Autosend;
+    using RispostaMsg = Selrivik.serviceGen.RispostaMsg;
+    using Cliente = Selrivik.Entity.Cliente;
+    using Pagamento = Selrivik.Entity.Pagamento;
+    using VenditaBanco = Selrivik.Entity.VenditaBanco;
+    using Impostazioni = Selrivik.vcalendarService.Impostazioni;
 
     public class SyncDati : IDisposable {
         private static Logger logger = Logger.GetLog(MethodInfo.GetCurrentMethod().DeclaringType.Name);
@@ -373,7 +376,7 @@ namespace Selrivik.Sync {
                         }
                     }
                     if (isChanged | forceReset) {
-                        incassiSync.EsportaIncassiGG();
+                        incassiSync.EsportaIncassiGG(null, null);
                         incassiSync.EsportaTipiPagTutti();
                     }
                 } else {
@@ -788,7 +791,7 @@ namespace Selrivik.Sync {
 
                                 }
                                 logger.Warn("SyncDati.TaskStep: Fai partire la coda TSyncFatture anche se il cliente non ha VCalendar");
-                                if (FatturaPACtrl.isAbilitatoFE(appo:false) == 1) {
+                                if (FatturaPACtrl.isAbilitatoFE(firstCheckStatus:false) == 1) {
                                     this.fattureSync.CodaTabSyncStart();
                                 }
                                 Selrivik.Settings.EseguiSyncCloud = false;
@@ -839,7 +842,7 @@ namespace Selrivik.Sync {
                                     this.SegnalaErrori(ex, MethodBase.GetCurrentMethod().DeclaringType.Name + ".TaskStep - IsSyncCloudAbilitato");
                                 }
                                 try {
-                                    if (FatturaPACtrl.isAbilitatoFE(appo:false) == 1) {
+                                    if (FatturaPACtrl.isAbilitatoFE(firstCheckStatus:false) == 1) {
                                         this.fattureSync.CodaTabSyncStart();
                                     }
                                 } catch (Exception ex) {
@@ -867,7 +870,7 @@ namespace Selrivik.Sync {
                                         this.SegnalaProgresso("INFO", "TASK_STEP - trattamenti.CodaTabSyncStart...");
                                         this.trattamentiSync.CodaTabSyncStart();
                                         this.SegnalaProgresso("INFO", "TASK_STEP - fattureSync.CodaTabSyncStart...");
-                                        if (FatturaPACtrl.isAbilitatoFE(appo:false) == 1) {
+                                        if (FatturaPACtrl.isAbilitatoFE(firstCheckStatus:false) == 1) {
                                             this.fattureSync.CodaTabSyncStart();
                                         }
                                     }

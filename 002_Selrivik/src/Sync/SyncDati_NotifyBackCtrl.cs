@@ -15,8 +15,6 @@ using Selrivik.Utility;
 using Selrivik.DataAccess;
 using Selrivik.Logica;
 using Selrivik.Entity;
-using Selrivik.Entity.DataSync;
-using Selrivik.Entity.Social;
 using Selrivik.Properties;
 
 namespace Selrivik.Sync

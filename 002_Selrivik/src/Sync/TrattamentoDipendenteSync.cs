@@ -116,9 +116,8 @@ namespace Selrivik.Sync
                 Selrivik.Logica.TrattamentoDipendenteCtrl objCPCtrl = new Selrivik.Logica.TrattamentoDipendenteCtrl();
                 Selrivik.serviceGen.RispostaMsg r = new Selrivik.serviceGen.RispostaMsg();
                 Selrivik.serviceGen.SetOrModTrattamentoDipendenteSQLResponse respOK = null;
-                // Unlike the vcalendar path, no company code is set on this request, only ResetAll
-                // and the list.
                 Selrivik.serviceGen.SetOrModTrattamentoDipendenteSQLRequest p = new Selrivik.serviceGen.SetOrModTrattamentoDipendenteSQLRequest();
+                p.codiceAzienda = Cache.Azienda.Codice;
                 p.ResetAll = true;
                 // A null list from GetAllSQL throws here and is rethrown from async void.
                 p.lista = listaTrattamentoDipendente.ToArray();

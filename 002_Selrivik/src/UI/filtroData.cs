@@ -1,13 +1,9 @@
-using DbManager.Data;
 using System;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Selrivik.Stringhe;
 using Selrivik.Entity;
-using Selrivik.SalvaRegistro;
-using Selrivik.Migration;
 using DbManager;
-using Selrivik.FreezerProDAO;
 using Selrivik.DataAccess;
 using Selrivik.Properties;
 using VistaButtonTest;

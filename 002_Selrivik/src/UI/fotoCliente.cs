@@ -1,12 +1,9 @@
-using DbManager.Data;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Selrivik.DataAccess;
-using Selrivik.EntityServices;
 using Selrivik.Properties;
 using System.IO;
-using Selrivik.FreezerProDAO;
 using Selrivik.Entity;
 using System.Security.Principal;
 using System.Security.AccessControl;
@@ -14,10 +11,6 @@ using System.Windows.Forms.DataVisualization.Charting;
 using DbManager;
 using Selrivik.UI;
 using Selrivik.Stringhe;
-using Selrivik.SalvaRegistro;
-using Selrivik.FiltroD;
-using Selrivik.Entity.Iva;
-using Selrivik.Entity.banca;
 
 namespace Selrivik.UI
 {

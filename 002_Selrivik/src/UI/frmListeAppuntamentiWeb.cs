@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Selrivik.Entity;
-using Selrivik.UI.Helpers;
 using Selrivik.Logica;
 using System.Reflection;
 using Selrivik.Utility;
 using Selrivik.Stringhe;
-using Selrivik.UI.EntityBindingSource;
 
 namespace Selrivik.UI
 {

@@ -12,9 +12,7 @@ using Selrivik.Properties;
 using Selrivik.Sync;
 
 using Selrivik.Entity;
-using Selrivik.Utility.Gadget;
 using Selrivik.Stringhe;
-using Selrivik.Persistenza;
 using Selrivik.Utility;
 using System.Runtime.InteropServices;
 using System.Security.Policy;
@@ -633,7 +631,7 @@ namespace Selrivik.UI
             storicoOListView.ClearObjects();
             // creo la lista storico
 
-            int? idFidelity = FidelityCardCtrl.GetIdFidelityByCliente(cliente);
+            var idFidelity = FidelityCardCtrl.GetIdFidelityByCliente(cliente);
             
             List<Storico> lista = new List<Storico>();
 

@@ -7,8 +7,6 @@ namespace Selrivik.UI {
     using System.Threading.Tasks;
     using System.Windows.Forms;
     using System.Windows.Forms.DataVisualization.Charting;
-    using DocumentFormat.OpenXml;
-    using Excel = DocumentFormat.OpenXml.Spreadsheet;
     using iTextSharp.text;
     using Selrivik.Entity;
     using Selrivik.Logica;
@@ -25,7 +23,6 @@ namespace Selrivik.UI {
     using Color = System.Drawing.Color;
     using Selrivik.DataAccess;
     using System.Data.SqlClient;
-    using Selrivik.UI.Exceptions;
 
     public partial class frmStatisticheTrattamenti : Selrivik.UI.FormInterna, Selrivik.UI.IFormInterna {
         /// <summary>
@@ -608,7 +605,7 @@ namespace Selrivik.UI {
                     effettuatoList = EffettuatoCtrl.GetAll(dataInizio, dataFine);
                 } else {
                     // estrae i trattamenti del cliente selezionato
-                    effettuatoList = EffettuatoCtrl.Get(cliSelezionato, dataInizio, dataFine);
+                    effettuatoList = EffettuatoCtrl.Get(cliSelezionato, dataInizio, dataFine, null);
                 }
             } else {
                 // estrae i trattamenti per il trattamento selezionato
@@ -1430,9 +1427,13 @@ namespace Selrivik.UI {
 
                     doc.Add(gif);
 
-                    doc.Add(Chunk.NEWLINE);
+                    doc.Add(Chunk.Newline);
 
-                    Image s = Image.GetInstance(Selrivik.Properties.Resources.V, System.Drawing.Imaging.ImageFormat.Jpeg);
+                    Image s;
+                    using (MemoryStream logoStream = new MemoryStream()) {
+                        Selrivik.Properties.Resources.V.Save(logoStream, System.Drawing.Imaging.ImageFormat.Jpeg);
+                        s = Image.GetInstance(logoStream.ToArray());
+                    }
                     s.ScaleToFit(40, 40);
                     doc.Add(s);
 

@@ -589,7 +589,9 @@ namespace Selrivik.Utility
                 Rectangle pageSize = document.PageSize;
 
                 //Logo Selrivik
-                Image V = iTextSharp.text.Image.GetInstance(Selrivik.Properties.Resources.V, System.Drawing.Imaging.ImageFormat.Jpeg);
+                MemoryStream logo = new MemoryStream();
+                Selrivik.Properties.Resources.V.Save(logo, System.Drawing.Imaging.ImageFormat.Jpeg);
+                Image V = iTextSharp.text.Image.GetInstance(logo.ToArray());
                 V.ScaleToFit(40, 40);
                 V.Alignment = Element.ALIGN_BOTTOM;
                 document.Add(V);
@@ -600,7 +602,7 @@ namespace Selrivik.Utility
                 {
                     cb.BeginText();
                     cb.SetFontAndSize(bf, 15);
-                    cb.SetRGBColorFill(50, 50, 200);
+                    cb.SetRgbColorFill(50, 50, 200);
                     cb.SetTextMatrix(pageSize.GetLeft(40), pageSize.GetTop(40));
                     cb.ShowText(Title);
                     cb.EndText();
@@ -628,7 +630,7 @@ namespace Selrivik.Utility
                     cell1.BorderWidthLeft = 0;
                     HeaderTable.AddCell(cell1);
 
-                    cb.SetRGBColorFill(0, 0, 0);
+                    cb.SetRgbColorFill(0, 0, 0);
                     HeaderTable.WriteSelectedRows(0, -1, pageSize.GetLeft(40), pageSize.GetTop(50), cb);
                 }
             }
@@ -646,7 +648,7 @@ namespace Selrivik.Utility
 
                 Rectangle pageSize = document.PageSize;
 
-                cb.SetRGBColorFill(100, 100, 100);
+                cb.SetRgbColorFill(100, 100, 100);
                 cb.AddTemplate(template, pageSize.GetLeft(40) + len, pageSize.GetBottom(10));
 
 

@@ -62,7 +62,7 @@ namespace Selrivik.Utility
                 // Only the first recipient's status is checked, both here and after sending, so
                 // errors for the other recipients are not reported.
                 BrirenoMsdn msdn = (BrirenoMsdn)message.listaDestinatari[0];
-                if (msdn.status != BrirenoMsdnStatus.MSDN_WAITING)
+                if (msdn.status != BrirenoMsdnStatus.MSDN_INLIST)
                 {
                     str = "Messaggio non inserito correttamente nella lista dei messaggi da inviare.";
                     if (msg)

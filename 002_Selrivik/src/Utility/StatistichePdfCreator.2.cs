@@ -7,7 +7,7 @@ using iTextSharp.text.pdf;
 using Selrivik.Logica;
 using System.IO;
 using System.Globalization;
-using Selrivik.DataAccess.Cache;
+using static Selrivik.DataAccess.Cache;
 using System.Windows.Forms.DataVisualization.Charting;
 
 namespace Selrivik.Utility
@@ -142,7 +142,7 @@ namespace Selrivik.Utility
             headerTable = FontFactory.GetFont("Arial", 6, Font.BOLD);
 
 
-            documento.Add(Chunk.NEWLINE);
+            documento.Add(Chunk.Newline);
             documento.Add(new Paragraph(Azienda.RagioneSociale, titleFont2));
             documento.Add(new Paragraph("Periodo di riferimento dal "+ DataInizio.ToShortDateString() +" al "+DataFine.ToShortDateString()+" ("+intervalloMesi+")", titleFont));
             documento.Add(new Paragraph("Totale clienti in anagrafica: " + dictClientiNumGiorni.Keys.Count, boldTableFont));

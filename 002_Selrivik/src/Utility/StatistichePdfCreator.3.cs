@@ -100,7 +100,7 @@ namespace Selrivik.Utility
                 if (!OnlyClientiOnePost)
                     contClienti -= clientiOnePost.Count;
 
-                documento.Add(Chunk.NEWLINE);
+                documento.Add(Chunk.Newline);
                 documento.Add(new Paragraph(Selrivik.DataAccess.Cache.Azienda.RagioneSociale, titleFont2));
                 // The period always starts on January 1 of DataMinima's year, whatever day
                 // DataMinima holds. A DataMinima of 15/06/2019 prints 01/01/2019.

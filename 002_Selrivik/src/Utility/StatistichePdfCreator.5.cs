@@ -2,23 +2,20 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Selrivik.Entity;
-using Selrivik.DataBase;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using System.Windows.Forms;
 using System.IO;
-using Selrivik.Views;
-using Selrivik.Controller;
 using System.Xml.Serialization;
 using Selrivik.Utility;
 using System.Data.OleDb;
-using Selrivik.Bundles;
 using Microsoft.Azure.NotificationHubs;
 using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Spreadsheet;
 using DocumentFormat.OpenXml.Drawing.Charts;
 using Application = System.Windows.Forms.Application;
+using Row = DocumentFormat.OpenXml.Spreadsheet.Row;
 
 namespace Selrivik.Utility
 {

@@ -130,7 +130,7 @@ namespace Selrivik.Utility
         {
             EmailCtrl.ImpostazioniIniziale();
 
-            string esito = new Selrivik.Logica.EmailCtrl
+            string esito = new Selrivik.Utility.EmailCtrl
             {
                 Body = "Gentile " + DataAccess.Cache.Azienda.RagioneSociale + " abbiamo sviluppato per lei un nuovo report dal " +
                 "quale crediamo potrà ricavarne alcune informazioni importanti inerenti la gestione del suo centro. Sicuri di un positivo riscontro, " +
@@ -160,7 +160,7 @@ namespace Selrivik.Utility
             var shortLink = utility.CreaShortLink("http://www.stats-portal.example/statfre/" + nome);
             EmailCtrl.ImpostazioniIniziale();
 
-            string esito = new Selrivik.Logica.EmailCtrl
+            string esito = new Selrivik.Utility.EmailCtrl
             {
                 Body = "Gentile " + DataAccess.Cache.Azienda.RagioneSociale + " ci scusiamo per il disagio abbiamo perfezionato il report <br>" +
                         " le inviamo un report aggiornato, lo può trovare in allegato o cliccare sul link <br>" +
@@ -271,7 +271,9 @@ namespace Selrivik.Utility
                 PdfPTable headerTbl = new PdfPTable(1);
                 // Added to the document flow at the start of every page. ScaleToFit keeps the
                 // aspect ratio within 40 x 40 points.
-                iTextSharp.text.Image gif = iTextSharp.text.Image.GetInstance(Selrivik.Properties.Resources.V, ImageFormat.Jpeg);
+                MemoryStream logo = new MemoryStream();
+                Selrivik.Properties.Resources.V.Save(logo, ImageFormat.Jpeg);
+                iTextSharp.text.Image gif = iTextSharp.text.Image.GetInstance(logo.ToArray());
                 gif.ScaleToFit(40f, 40f);
                 gif.Alignment = iTextSharp.text.Image.ALIGN_RIGHT | iTextSharp.text.Image.TEXTWRAP;
 
@@ -281,7 +283,7 @@ namespace Selrivik.Utility
                 {
                     cb.BeginText();
                     cb.SetFontAndSize(bf, 15);
-                    cb.SetRGBColorFill(50, 50, 200);
+                    cb.SetRgbColorFill(50, 50, 200);
                     cb.SetTextMatrix(pageSize.GetLeft(40), pageSize.GetTop(40));
                     cb.ShowText(this.Title);
                     cb.EndText();
@@ -311,7 +313,7 @@ namespace Selrivik.Utility
                     cell.BorderWidthLeft = 0;
                     table.AddCell(cell);
 
-                    cb.SetRGBColorFill(0, 0, 0);
+                    cb.SetRgbColorFill(0, 0, 0);
                     // Rows 0 to -1 means every row. The table starts 50 points below the top, 10
                     // below the title baseline.
                     table.WriteSelectedRows(0, -1, pageSize.GetLeft(40), pageSize.GetTop(50), cb);
@@ -331,7 +333,7 @@ namespace Selrivik.Utility
 
                 iTextSharp.text.Rectangle pageSize = document.PageSize;
 
-                cb.SetRGBColorFill(100, 100, 100);
+                cb.SetRgbColorFill(100, 100, 100);
 
                 cb.AddTemplate(template, pageSize.GetLeft(40) + len, pageSize.GetBottom(10));
 
@@ -612,7 +614,7 @@ namespace Selrivik.Utility
                 if (cliente.id <= 0)
                     effettuati = EffettuatoCtrl.GetAll(dataInizio, dataFine);
                 else
-                    effettuati = EffettuatoCtrl.Get(cliente, dataInizio, dataFine);
+                    effettuati = EffettuatoCtrl.Get(cliente, dataInizio, dataFine, null);
             }
             else
                 effettuati = EffettuatoCtrl.Get(null, dataInizio, dataFine, trattamento);

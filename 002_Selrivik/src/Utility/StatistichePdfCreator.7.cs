@@ -2,11 +2,7 @@ using System.Collections.Generic;
 using iTextSharp.text.pdf;
 using iTextSharp.text;
 using Selrivik.DataAccess;
-using Selrivik.Com.CalsavoSA;
-using Selrivik.SmsService;
 using System.Windows.Forms;
-using Selrivik.Fatture;
-using Selrivik.I_Frammenti;
 
 namespace Selrivik.Utility
 {

@@ -16,8 +16,6 @@ namespace Selrivik.Utility
     {
         #region Variabili
 
-        public delegate void PdfCompletatoHandler();
-
         public event PdfCompletatoHandler PdfCompletato;
 
         //Property

@@ -1,8 +1,6 @@
-using Selrivik.data;
 using System;
 using System.ServiceModel;
 using System.Threading.Tasks;
-using Selrivik.lingue;
 using System.ServiceModel.Channels;
 
 namespace Selrivik.serviceGen

@@ -6,7 +6,7 @@ namespace Selrivik.serviceGen {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="IncassiGiornalieri", Namespace="http://schemas.datacontract.org/2004/07/SelrivikService")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class IncassiGiornalieri : System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    public class IncassiGG : System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;

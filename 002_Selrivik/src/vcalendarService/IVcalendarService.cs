@@ -22,16 +22,16 @@ namespace Selrivik.vcalendarService {
         System.Threading.Tasks.Task<bool> CancellaClienteAsync(Impostazioni impostazioni, int idCliente);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IVcalendarService/SalvaCliente", ReplyAction="http://tempuri.org/IVcalendarService/SalvaClienteResponse")]
-        bool SalvaCliente(Impostazioni impostazioni, ClienteVc cliente);
+        bool SalvaCliente(Impostazioni impostazioni, Selrivik.serviceGen.ClienteVc cliente);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IVcalendarService/SalvaCliente", ReplyAction="http://tempuri.org/IVcalendarService/SalvaClienteResponse")]
-        System.Threading.Tasks.Task<bool> SalvaClienteAsync(Impostazioni impostazioni, ClienteVc cliente);
+        System.Threading.Tasks.Task<bool> SalvaClienteAsync(Impostazioni impostazioni, Selrivik.serviceGen.ClienteVc cliente);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IVcalendarService/ModificaCliente", ReplyAction="http://tempuri.org/IVcalendarService/ModificaClienteResponse")]
-        bool ModificaCliente(Impostazioni impostazioni, ClienteVc cliente);
+        bool ModificaCliente(Impostazioni impostazioni, Selrivik.serviceGen.ClienteVc cliente);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IVcalendarService/ModificaCliente", ReplyAction="http://tempuri.org/IVcalendarService/ModificaClienteResponse")]
-        System.Threading.Tasks.Task<bool> ModificaClienteAsync(Impostazioni impostazioni, ClienteVc cliente);
+        System.Threading.Tasks.Task<bool> ModificaClienteAsync(Impostazioni impostazioni, Selrivik.serviceGen.ClienteVc cliente);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IVcalendarService/Prova", ReplyAction="http://tempuri.org/IVcalendarService/ProvaResponse")]
         string Prova();

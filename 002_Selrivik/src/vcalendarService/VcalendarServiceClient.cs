@@ -101,19 +101,19 @@ namespace Selrivik.vcalendarService {
         /// SalvaCliente and ModificaCliente have identical signatures. Only the operation name
         /// tells them apart, so calling the wrong one compiles.
         /// </summary>
-        public bool SalvaCliente(Selrivik.vcalendarService.Impostazioni impostazioni, Selrivik.vcalendarService.ClienteVc cliente) {
+        public bool SalvaCliente(Selrivik.vcalendarService.Impostazioni impostazioni, Selrivik.serviceGen.ClienteVc cliente) {
             return base.Channel.SalvaCliente(impostazioni, cliente);
         }
         
-        public System.Threading.Tasks.Task<bool> SalvaClienteAsync(Selrivik.vcalendarService.Impostazioni impostazioni, Selrivik.vcalendarService.ClienteVc cliente) {
+        public System.Threading.Tasks.Task<bool> SalvaClienteAsync(Selrivik.vcalendarService.Impostazioni impostazioni, Selrivik.serviceGen.ClienteVc cliente) {
             return base.Channel.SalvaClienteAsync(impostazioni, cliente);
         }
         
-        public bool ModificaCliente(Selrivik.vcalendarService.Impostazioni impostazioni, Selrivik.vcalendarService.ClienteVc cliente) {
+        public bool ModificaCliente(Selrivik.vcalendarService.Impostazioni impostazioni, Selrivik.serviceGen.ClienteVc cliente) {
             return base.Channel.ModificaCliente(impostazioni, cliente);
         }
         
-        public System.Threading.Tasks.Task<bool> ModificaClienteAsync(Selrivik.vcalendarService.Impostazioni impostazioni, Selrivik.vcalendarService.ClienteVc cliente) {
+        public System.Threading.Tasks.Task<bool> ModificaClienteAsync(Selrivik.vcalendarService.Impostazioni impostazioni, Selrivik.serviceGen.ClienteVc cliente) {
             return base.Channel.ModificaClienteAsync(impostazioni, cliente);
         }
         
@@ -482,7 +482,7 @@ namespace Selrivik.vcalendarService {
         }
         
         public System.Threading.Tasks.Task<Selrivik.vcalendarService.SetAllObiettiviResponse> SetAllObiettiviAsync(Selrivik.vcalendarService.SetAllObiettiviRequest request) {
-            return base.Channel.SetAllObiettiviAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetAllObiettivi(request));
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -597,7 +597,7 @@ namespace Selrivik.vcalendarService {
         /// carries no offset at all, so mixing Kinds between inizio and fine can shift one end of
         /// the range.
         /// </summary>
-        public System.Collections.Generic.List<Selrivik.vcalendarService.Appuntamento> GetAppuntamenti(string nomeCartella, System.Nullable<System.DateTime> inizio, System.Nullable<System.DateTime> fine, System.Nullable<bool> eseguito, out Selrivik.vcalendarService.RispostaMsg risposta) {
+        public System.Collections.Generic.List<Selrivik.serviceGen.Appuntamento> GetAppuntamenti(string nomeCartella, System.Nullable<System.DateTime> inizio, System.Nullable<System.DateTime> fine, System.Nullable<bool> eseguito, out Selrivik.vcalendarService.RispostaMsg risposta) {
             Selrivik.vcalendarService.GetAppuntamentiRequest inValue = new Selrivik.vcalendarService.GetAppuntamentiRequest();
             inValue.nomeCartella = nomeCartella;
             inValue.inizio = inizio;
@@ -621,7 +621,7 @@ namespace Selrivik.vcalendarService {
         /// Same parameters, nullable filters and return type as GetAppuntamenti. Only the operation
         /// invoked differs, so the two are easy to swap by mistake.
         /// </summary>
-        public System.Collections.Generic.List<Selrivik.vcalendarService.Appuntamento> GetAppuntamentiJoinClienti(string nomeCartella, System.Nullable<System.DateTime> inizio, System.Nullable<System.DateTime> fine, System.Nullable<bool> eseguito, out Selrivik.vcalendarService.RispostaMsg risposta) {
+        public System.Collections.Generic.List<Selrivik.serviceGen.Appuntamento> GetAppuntamentiJoinClienti(string nomeCartella, System.Nullable<System.DateTime> inizio, System.Nullable<System.DateTime> fine, System.Nullable<bool> eseguito, out Selrivik.vcalendarService.RispostaMsg risposta) {
             Selrivik.vcalendarService.GetAppuntamentiJoinClientiRequest inValue = new Selrivik.vcalendarService.GetAppuntamentiJoinClientiRequest();
             inValue.nomeCartella = nomeCartella;
             inValue.inizio = inizio;
@@ -645,7 +645,7 @@ namespace Selrivik.vcalendarService {
         /// A single idAppuntamentoSelrivik is sent, yet the reply is a list of AppuntamentoDettaglio.
         /// The list is returned as received, without a null check.
         /// </summary>
-        public System.Collections.Generic.List<Selrivik.vcalendarService.AppuntamentoDettaglio> GetAppuntamentiDettagli(string nomeCartella, int idAppuntamentoSelrivik, out Selrivik.vcalendarService.RispostaMsg risposta) {
+        public System.Collections.Generic.List<Selrivik.serviceGen.AppuntamentoDettaglio> GetAppuntamentiDettagli(string nomeCartella, int idAppuntamentoSelrivik, out Selrivik.vcalendarService.RispostaMsg risposta) {
             Selrivik.vcalendarService.GetAppuntamentiDettagliRequest inValue = new Selrivik.vcalendarService.GetAppuntamentiDettagliRequest();
             inValue.nomeCartella = nomeCartella;
             inValue.idAppuntamentoSelrivik = idAppuntamentoSelrivik;
@@ -793,7 +793,7 @@ namespace Selrivik.vcalendarService {
         /// directory identifies the site, and email is sent as a whole object. This method does not
         /// retry, so each call is exactly one request to the service.
         /// </summary>
-        public bool InviaEmail(string directory, Selrivik.vcalendarService.EmailCtrl email, out Selrivik.vcalendarService.RispostaMsg risposta) {
+        public bool InviaEmail(string directory, Selrivik.serviceIxveren.EmailCtrl email, out Selrivik.vcalendarService.RispostaMsg risposta) {
             Selrivik.vcalendarService.InviaEmailRequest inValue = new Selrivik.vcalendarService.InviaEmailRequest();
             inValue.directory = directory;
             inValue.email = email;
@@ -837,7 +837,7 @@ namespace Selrivik.vcalendarService {
         /// uid is a non-nullable Guid and is always sent. The single Appuntamento in the reply is
         /// returned without a null check.
         /// </summary>
-        public Selrivik.vcalendarService.Appuntamento GetAppuntamentoByUid(string nomeCartella, System.Guid uid, out Selrivik.vcalendarService.RispostaMsg risposta) {
+        public Selrivik.serviceGen.Appuntamento GetAppuntamentoByUid(string nomeCartella, System.Guid uid, out Selrivik.vcalendarService.RispostaMsg risposta) {
             Selrivik.vcalendarService.GetAppuntamentoByUidRequest inValue = new Selrivik.vcalendarService.GetAppuntamentoByUidRequest();
             inValue.nomeCartella = nomeCartella;
             inValue.uid = uid;
@@ -1123,7 +1123,7 @@ namespace Selrivik.vcalendarService {
         }
         
         public System.Threading.Tasks.Task<Selrivik.vcalendarService.SetOrModTrattamentiResponse> SetOrModTrattamentiAsync(Selrivik.vcalendarService.SetOrModTrattamentiRequest request) {
-            return base.Channel.SetOrModTrattamentiAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetOrModTrattamenti(request));
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1162,7 +1162,7 @@ namespace Selrivik.vcalendarService {
         }
         
         public System.Threading.Tasks.Task<Selrivik.vcalendarService.SetOrModTrattamentoDipendenteResponse> SetOrModTrattamentoDipendenteAsync(Selrivik.vcalendarService.SetOrModTrattamentoDipendenteRequest request) {
-            return base.Channel.SetOrModTrattamentoDipendenteAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetOrModTrattamentoDipendente(request));
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]

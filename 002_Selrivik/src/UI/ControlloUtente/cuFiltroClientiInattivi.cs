@@ -145,7 +145,7 @@ namespace Selrivik.UI.ControlloUtente
 
         private void inviaButton_Click(object sender, EventArgs e)
         {
-            var elenco = new UI.ControlloUtente.cuElencoClienti() ;
+            var elenco = new UI.cuElencoClienti() ;
 
             // cuElencoClienti1
             elenco = new cuElencoClienti();

@@ -1,0 +1,9 @@
+namespace Selrivik.Entity
+{
+    public enum Sesso
+    {
+        Donna,
+        Uomo,
+        Altro
+    }
+}

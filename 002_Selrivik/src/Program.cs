@@ -1,0 +1,117 @@
+using System;
+using System.Configuration;
+using System.Globalization;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using Selrivik.DataAccess;
+using Selrivik.IPC;
+using Selrivik.Logica;
+using Selrivik.Sync;
+using Selrivik.UI;
+using Selrivik.Utility;
+
+namespace Selrivik
+{
+    /// <summary>
+    /// Runs beside the main program with no main window: opens the database, listens on the pipe and
+    /// starts the sync; the main program ends it.
+    /// </summary>
+    internal static class Program
+    {
+        private static Logger logger = Logger.GetLog("Program");
+
+        /// <summary>
+        /// Made on the UI thread: the pipe thread and the sync tasks reach the screens through it.
+        /// </summary>
+        internal static Control ui;
+
+        [STAThread]
+        private static int Main()
+        {
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("it-IT");
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            JetOleDb.JetOleDbFactory.Installa();
+
+            var impostazioni = ConfigurationManager.AppSettings;
+            Cache.NomePc = Environment.MachineName;
+            Cache.versioneFileExeDot = Application.ProductVersion;
+            Cache.PathCompletoV6 = Path.Combine(Application.StartupPath, impostazioni["PathCompletoV6"]);
+            Cache.PathV6 = Path.GetDirectoryName(Cache.PathCompletoV6);
+            string dbPath = Path.Combine(Application.StartupPath, impostazioni["DbPath"]);
+            logger.Info("Avvio, db: " + dbPath, "Main");
+            if (!Db.BootStrapDb(dbPath))
+            {
+                logger.Error("Database non disponibile: " + dbPath, null, "Main");
+                return 1;
+            }
+            Cache.vCalendarCtrl = new VcalendarCtrl(impostazioni["NomeCartellaVc"], true) { AttesaParam = int.Parse(impostazioni["AttesaVc"]) };
+
+            ui = new Control();
+            var handle = ui.Handle; // the handle ties ui to this thread
+            var ipc = new InterProcess();
+            ipc.ApriForm += (nome, id, parametri) => ui.BeginInvoke((Action)(() => ApriForm(nome, id, parametri)));
+            ipc.RichiestaSync += SyncDati.Istance.elabora_RichiestaSync;
+            ipc.RichiediInfo += tipoInfo => logger.Info("RichiediInfo: " + tipoInfo, "Main");
+
+            SyncDati.Istance.StartLoop();
+            SyncDati.Istance.InizializzaNotifyBackListener();
+            Application.Run();
+            return 0;
+        }
+
+        /// <summary>
+        /// Opens the screen the main program names: class name, name without "frm" or usage key, any case.
+        /// </summary>
+        internal static void ApriForm(string nome, int id, string[] parametri)
+        {
+            try
+            {
+                string chiave = nome.Trim().ToLowerInvariant();
+                if (chiave.StartsWith("frm")) chiave = chiave.Substring(3);
+                switch (chiave)
+                {
+                    case "schedaobiettivi":
+                        frmSchedaObiettivi.Istance();
+                        break;
+                    case "listaappuntamentiweb":
+                    case "listeappuntamentiweb":
+                        frmListeAppuntamentiWeb.Istance();
+                        break;
+                    case "statistichetrattamenti":
+                        new frmStatisticheTrattamenti(Data(parametri, "da", new DateTime(DateTime.Today.Year, 1, 1)), Data(parametri, "a", DateTime.Today), id).Show();
+                        break;
+                    case "notifiche":
+                        new frmNotifiche().Show();
+                        break;
+                    case "testsync":
+                        new testSync().Show();
+                        break;
+                    default:
+                        logger.Warn("ApriForm: nessuna maschera di nome " + nome, "ApriForm");
+                        break;
+                }
+            }
+            catch (Exception ex)
+            {
+                logger.Error(ex, "ApriForm");
+            }
+        }
+
+        /// <summary>
+        /// The date of the "chiave=date" parameter, or predefinita when it is absent or not a date.
+        /// </summary>
+        private static DateTime Data(string[] parametri, string chiave, DateTime predefinita)
+        {
+            foreach (var parametro in parametri ?? new string[0])
+            {
+                var valori = parametro.Split('=');
+                DateTime data;
+                if (valori.Length == 2 && valori[0].Trim().Equals(chiave, StringComparison.OrdinalIgnoreCase) && DateTime.TryParse(valori[1], out data))
+                    return data;
+            }
+            return predefinita;
+        }
+    }
+}

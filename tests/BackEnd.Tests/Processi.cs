@@ -1,0 +1,76 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+
+namespace BackEnd.Tests
+{
+    /// <summary>Runs the projects' programs under mono, as a user does, and stubs/Servizi on a free loopback port.</summary>
+    static class Processi
+    {
+        public static string Cartella => AppDomain.CurrentDomain.BaseDirectory;
+
+        public static string NuovaCartella()
+        {
+            string d = Path.Combine(Path.GetTempPath(), "bet-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(d);
+            return d;
+        }
+
+        public static Process Avvia(string exe, string cwd, params string[] args)
+        {
+            var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(Cartella, exe) + "\" " + string.Join(" ", Array.ConvertAll(args, a => "\"" + a + "\"")))
+            { WorkingDirectory = cwd, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            return Process.Start(psi);
+        }
+
+        public static int Esegui(string exe, string cwd, params string[] args)
+        {
+            using (var p = Avvia(exe, cwd, args))
+            {
+                p.StandardOutput.ReadToEnd();
+                if (!p.WaitForExit(60000)) { p.Kill(); throw new TimeoutException(exe); }
+                return p.ExitCode;
+            }
+        }
+
+        public static int PortaLibera()
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int porta = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return porta;
+        }
+    }
+
+    /// <summary>stubs/Servizi started on a free loopback port with its own data folder; stopped on Dispose.</summary>
+    sealed class ServiziAvviati : IDisposable
+    {
+        public readonly string Dati = Processi.NuovaCartella();
+        public readonly int Porta = Processi.PortaLibera();
+        readonly Process processo;
+
+        public ServiziAvviati(Action<string> preparaDati = null)
+        {
+            preparaDati?.Invoke(Dati);
+            processo = Processi.Avvia("Servizi.exe", Dati, Dati, Porta.ToString());
+            for (int i = 0; i < 100; i++)
+            {
+                try { using (new TcpClient("127.0.0.1", Porta)) return; }
+                catch (SocketException) { Thread.Sleep(100); }
+            }
+            throw new TimeoutException("Servizi non in ascolto: " + (processo.HasExited ? processo.StandardError.ReadToEnd() : ""));
+        }
+
+        public string Url(string percorso) => "http://127.0.0.1:" + Porta + "/" + percorso;
+
+        public void Dispose()
+        {
+            if (!processo.HasExited) processo.Kill();
+            processo.Dispose();
+        }
+    }
+}
