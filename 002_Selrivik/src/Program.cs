@@ -32,7 +32,7 @@ namespace Selrivik
             Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("it-IT");
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            JetOleDb.JetOleDbFactory.Installa();
+            JetOleDb.JetOleDbFactory.Install();
 
             var impostazioni = ConfigurationManager.AppSettings;
             Cache.NomePc = Environment.MachineName;
@@ -59,6 +59,17 @@ namespace Selrivik
             SyncDati.Istance.InizializzaNotifyBackListener();
             Application.Run();
             return 0;
+        }
+
+        /// <summary>
+        /// From another thread, queues azione on the UI thread and gives true; on the UI thread (or
+        /// before the start) gives false, and the caller goes on itself.
+        /// </summary>
+        internal static bool PassaAllUi(Action azione)
+        {
+            if (ui == null || !ui.InvokeRequired) return false;
+            ui.BeginInvoke(azione);
+            return true;
         }
 
         /// <summary>

@@ -74,6 +74,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
             if (testo == null) suggerimento.Hide(this); else suggerimento.Show(testo, this, e.X + 12, e.Y + 18);
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) suggerimento.Dispose();
+            base.Dispose(disposing);
+        }
+
         protected override void OnMouseLeave(EventArgs e)
         {
             base.OnMouseLeave(e);

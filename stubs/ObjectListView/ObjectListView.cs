@@ -54,9 +54,6 @@ namespace BrightIdeasSoftware
         {
             base.OwnerDraw = true;
             View = View.Details;
-            AllColumns = new List<OLVColumn>();
-            OverlayImage = new Overlay();
-            OverlayText = new Overlay();
             Controls.Add(emptyLabel);
         }
 
@@ -67,7 +64,7 @@ namespace BrightIdeasSoftware
         public event CellEditEventHandler CellEditValidating;
         public event CellEditEventHandler CellEditFinishing;
 
-        public List<OLVColumn> AllColumns { get; private set; }
+        public List<OLVColumn> AllColumns { get; } = new List<OLVColumn>();
         public Color AlternateRowBackColor { get; set; }
         public bool UseAlternatingBackColors { get; set; }
         public Color HighlightBackgroundColor { get; set; }
@@ -83,8 +80,8 @@ namespace BrightIdeasSoftware
         public string GroupWithItemCountFormat { get; set; }
         public string GroupWithItemCountSingularFormat { get; set; }
         public bool HeaderWordWrap { get; set; }
-        public Overlay OverlayImage { get; private set; }
-        public Overlay OverlayText { get; private set; }
+        public Overlay OverlayImage { get; } = new Overlay();
+        public Overlay OverlayText { get; } = new Overlay();
         public bool OwnerDrawnHeader { get; set; }
         public ColumnSelectBehaviour SelectColumnsOnRightClickBehaviour { get; set; }
         public bool ShowCommandMenuOnRightClick { get; set; }
@@ -230,7 +227,7 @@ namespace BrightIdeasSoftware
         {
             int top = Font.Height + 8;
             emptyLabel.Bounds = new Rectangle(0, top, ClientSize.Width, Math.Max(0, Math.Min(ClientSize.Height - top, 4 * Font.Height)));
-            emptyLabel.Font = new Font(Font, FontStyle.Italic);
+            if (!emptyLabel.Font.Italic || emptyLabel.Font.Size != Font.Size) emptyLabel.Font = new Font(Font, FontStyle.Italic);
             emptyLabel.BackColor = BackColor;
             emptyLabel.Visible = Items.Count == 0 && !string.IsNullOrEmpty(emptyLabel.Text);
         }
@@ -297,8 +294,15 @@ namespace BrightIdeasSoftware
                 back = UnfocusedSelectedBackColor.IsEmpty ? SystemColors.Control : UnfocusedSelectedBackColor;
                 fore = UnfocusedSelectedForeColor.IsEmpty ? ForeColor : UnfocusedSelectedForeColor;
             }
-            using (var b = new SolidBrush(back)) e.Graphics.FillRectangle(b, e.Bounds);
-            DrawCell(e.Graphics, e.Bounds, item.RowObject, GetColumn(e.ColumnIndex), Font, fore, false);
+            Rectangle r = e.Bounds;
+            using (var b = new SolidBrush(back)) e.Graphics.FillRectangle(b, r);
+            if (CheckBoxes && e.ColumnIndex == 0)
+            {
+                int side = Math.Min(13, r.Height - 2);
+                ControlPaint.DrawCheckBox(e.Graphics, r.X + 2, r.Y + (r.Height - side) / 2, side, side, ButtonState.Flat | (item.Checked ? ButtonState.Checked : ButtonState.Normal));
+                r = Rectangle.FromLTRB(r.X + side + 4, r.Y, r.Right, r.Bottom);
+            }
+            DrawCell(e.Graphics, r, item.RowObject, GetColumn(e.ColumnIndex), Font, fore, false);
         }
 
         internal void DrawCell(Graphics g, Rectangle r, object model, OLVColumn col, Font font, Color fore, bool textOnly)
@@ -358,18 +362,20 @@ namespace BrightIdeasSoftware
             editor = args.Control;
             editItem = item;
             editColumn = col;
+            Control host = editor;
             if (editDecoration != null)
             {
-                editorBorder = new Panel { BackColor = editDecoration.BorderColor };
-                EventHandler follow = (s, e) => editorBorder.Bounds = Rectangle.Inflate(editor.Bounds, editDecoration.BorderWidth, editDecoration.BorderWidth);
-                editor.SizeChanged += follow;
-                editor.LocationChanged += follow;
-                follow(null, null);
-                Controls.Add(editorBorder);
-                editorBorder.BringToFront();
+                int w = editDecoration.BorderWidth;
+                host = editorBorder = new Panel { BackColor = editDecoration.BorderColor, Bounds = Rectangle.Inflate(editor.Bounds, w, w) };
+                editor.Location = new Point(w, w);
+                editorBorder.Controls.Add(editor);
             }
-            Controls.Add(editor);
-            editor.BringToFront();
+            // Mono's ListView can stack its own item area over controls added to it later, so the
+            // editor goes on the list's parent, over the cell.
+            Control owner = Parent ?? this;
+            host.Location = owner.PointToClient(PointToScreen(host.Location));
+            owner.Controls.Add(host);
+            host.BringToFront();
             editor.KeyDown += (s, e) =>
             {
                 if (e.KeyCode != Keys.Enter && e.KeyCode != Keys.Tab && e.KeyCode != Keys.Escape) return;
@@ -404,9 +410,8 @@ namespace BrightIdeasSoftware
                     editColumn.PutValue(editItem.RowObject, args.NewValue);
                     RefreshItem(editItem);
                 }
-                if (editorBorder != null) { Controls.Remove(editorBorder); editorBorder.Dispose(); editorBorder = null; }
-                Controls.Remove(c);
-                c.Dispose();
+                (editorBorder ?? c).Dispose();
+                editorBorder = null;
             }
             finally { finishing = false; }
         }

@@ -300,8 +300,14 @@ namespace Selrivik.DataAccess
         }
         if (dr["Privacy"] != DBNull.Value)
         {
-          cliente.Privacy = (bool)dr["Privacy"];
+          cliente.Privacy = cliente.ConsensoPrivacy = (bool)dr["Privacy"];
         }
+        if (dr["ConsensoPromozioni"] != DBNull.Value)
+          cliente.ConsensoPromozioni = (bool)dr["ConsensoPromozioni"];
+        if (dr["ConsensoPromozioniTerzi"] != DBNull.Value)
+          cliente.ConsensoPromozioniTerzi = (bool)dr["ConsensoPromozioniTerzi"];
+        if (dr["ConsensoFotoTrattamento"] != DBNull.Value)
+          cliente.ConsensoFotoTrattamento = (bool)dr["ConsensoFotoTrattamento"];
         if (dr["Provincia"] != DBNull.Value)
         {
           cliente.Provincia = (string)dr["Provincia"];

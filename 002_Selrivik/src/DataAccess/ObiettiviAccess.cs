@@ -172,11 +172,9 @@ namespace Selrivik.DataAccess
         listP.Add(new DbParametro() { Nome = "IsRaggiunto", Valore = obj.IsRaggiunto, Tipo = DbType.Boolean });
         listP.Add(new DbParametro() { Nome = "Nota", Valore = obj.Nota, Tipo = DbType.String });
         listP.Add(new DbParametro() { Nome = "idDettaglioAppuntamento", Valore = obj.idDettaglioAppuntamento, Tipo = DbType.Int32 });
+        listP.Add(new DbParametro() { Nome = "DataUltimaModifica", Valore = obj.DataUltimaModifica, Tipo = DbType.Date });
         // IdObiettivo is the last placeholder, so it comes after the SET values.
         listP.Add(new DbParametro() { Nome = "IdObiettivo", Valore = obj.id, Tipo = DbType.String });
-        // DataUltimaModifica has no placeholder in the SQL, and it is last, so it cannot shift the
-        // positions of the others.
-        listP.Add(new DbParametro() { Nome = "DataUltimaModifica", Valore = obj.DataUltimaModifica, Tipo = DbType.Date });
 
         var sql = "Update TObiettivi set " +
                       " idDettAppuntamento=@idDettAppuntamento," +
@@ -187,7 +185,8 @@ namespace Selrivik.DataAccess
                       " Descrizione=@Descrizione," +
                       " IsRaggiunto=@IsRaggiunto," +
                       " Nota=@Nota," +
-                      " idDettaglioAppuntamento=@idDettaglioAppuntamento" +
+                      " idDettaglioAppuntamento=@idDettaglioAppuntamento," +
+                      " DataUltimaModifica=@DataUltimaModifica" +
                       " where IdObiettivo=@IdObiettivo";
 
         return Db.Instance.HelperDb().ComandoNonQuery(sql, listP, CommandType.Text);
@@ -221,8 +220,8 @@ namespace Selrivik.DataAccess
         listP.Add(new DbParametro() { Nome = "Numero", Valore = obj.Numero, Tipo = DbType.Int32 });
         listP.Add(new DbParametro() { Nome = "idDettaglioAppuntamento", Valore = obj.idDettaglioAppuntamento, Tipo = DbType.Int32 });
         listP.Add(new DbParametro() { Nome = "DataUltimaModifica", Valore = obj.DataUltimaModifica, Tipo = DbType.Date });
-        var sql = "insert into TObiettivi (idDettAppuntamento,Data,idCliente,idTrattamento,Descrizione,IsRaggiunto,Nota,Numero,idDettaglioAppuntamento)" +
-                  " Values ( @idDettAppuntamento,@Data,@idCliente,@idTrattamento,@Descrizione,@IsRaggiunto,@Nota,@Numero,@idDettaglioAppuntamento) ";
+        var sql = "insert into TObiettivi (idDettAppuntamento,Data,idCliente,idTrattamento,Descrizione,IsRaggiunto,Nota,Numero,idDettaglioAppuntamento,DataUltimaModifica)" +
+                  " Values ( @idDettAppuntamento,@Data,@idCliente,@idTrattamento,@Descrizione,@IsRaggiunto,@Nota,@Numero,@idDettaglioAppuntamento,@DataUltimaModifica) ";
 
         return Db.Instance.HelperDb().ComandoNonQuery(sql, listP, CommandType.Text);
       }

@@ -811,13 +811,13 @@ namespace Selrivik.DataAccess
 
         /// <summary>
         /// Unlike the other methods here, there is no try/catch, so any query error reaches the
-        /// caller. Only the date part of both bounds is passed, and both ends are inclusive.
+        /// caller. Both ends are inclusive: from midnight of da to the last instant of day a.
         /// </summary>
         internal DataTable GetincassiGG(DateTime da, DateTime a)
         {
             DbParametroLista para = new DbParametroLista();
             para.Add(new DbParametro("@da", da.Date, DbType.Date));
-            para.Add(new DbParametro("@a", a.Date, DbType.Date));
+            para.Add(new DbParametro("@a", a.Date.Add(new TimeSpan(0, 23, 59, 59, 999)), DbType.DateTime));
 
             // Builds the daily takings per payment type. It stacks two sources: payments ('P'
             // rows) and counter sales ('V' rows). The outer query then sums each (idPag,

@@ -176,8 +176,7 @@ namespace Selrivik.DataAccess
                 if (dataInizio != null && dataInizio != DateTime.MinValue)
                 {
 
-                    // Bounds are cut to the date, so "@a" means midnight of the end day; a sale
-                    // timed later that day fails "DataOraVendita <= @a".
+                    // "@a" is the last instant of the end day, so every sale of that day is included.
                     paramCollection.Add(new DbParametro("@da", dataInizio.Value.Date, System.Data.DbType.Date));
 
 
@@ -191,7 +190,7 @@ namespace Selrivik.DataAccess
                 {
 
 
-                    paramCollection.Add(new DbParametro("@a", dataFine.Value.Date, System.Data.DbType.Date));
+                    paramCollection.Add(new DbParametro("@a", dataFine.Value.Date.Add(new TimeSpan(0, 23, 59, 59, 999)), System.Data.DbType.DateTime));
 
                     if (where.Length > 0)
                         where += " and ";
@@ -292,10 +291,9 @@ namespace Selrivik.DataAccess
                 {
                     if (paramCollection == null) paramCollection = new DbParametroLista();
 
-                    // Both bounds are cut to midnight, so sales after 00:00 on the dataMassima day
-                    // are left out.
+                    // From midnight of dataMinima to the last instant of the dataMassima day.
                     paramCollection.Add(new DbParametro("@dataMin", dataMinima.Value.Date, DbType.DateTime));
-                    paramCollection.Add(new DbParametro("@dataMax", dataMassima.Value.Date, DbType.DateTime));
+                    paramCollection.Add(new DbParametro("@dataMax", dataMassima.Value.Date.Add(new TimeSpan(0, 23, 59, 59, 999)), DbType.DateTime));
 
                     if (!string.IsNullOrEmpty(where))
                     {

@@ -244,7 +244,7 @@ namespace Selrivik.Logica
         /// then by Uid, then by operator, start date and customer, and the first hit wins. Returns
         /// false only when an exception is caught; nuovo reports whether an insert was attempted.
         /// </summary>
-        internal bool SaveOrUpdateDaWeb(vcalendarService.Appuntamento objVc, out bool nuovo)
+        internal bool SaveOrUpdateDaWeb(serviceGen.Appuntamento objVc, out bool nuovo)
         {
             Appuntamento appInLocale = null;
             try
@@ -320,7 +320,7 @@ namespace Selrivik.Logica
         /// Maps the service DTO to the local entity; missing nullable values become 0, MinValue or
         /// false.
         /// </summary>
-        private Appuntamento ParseFromAppServ(vcalendarService.Appuntamento objVc)
+        private Appuntamento ParseFromAppServ(serviceGen.Appuntamento objVc)
         {
             //appuntamento, convertito da appservice
             Appuntamento app = new Appuntamento();
@@ -342,7 +342,7 @@ namespace Selrivik.Logica
             app.IsWeb = objVc.IsWeb;
             app.PrezzoPagato = objVc.PrezzoPagato;
             app.Dettagli = new List<AppuntamentoDettaglio>();
-            foreach (vcalendarService.AppuntamentoDettaglio det in objVc.Dettagli)
+            foreach (serviceGen.AppuntamentoDettaglio det in objVc.Dettagli)
             {
                 double durataTrattamento = 0;
                 // Detail duration comes from the local treatment, not from the service; an unknown

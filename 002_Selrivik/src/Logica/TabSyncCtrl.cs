@@ -183,9 +183,7 @@ namespace Selrivik.Logica
 
             if (syncTrovato == null)
             {
-                // Returns true only when the insert reports more than one row, so inserting a
-                // single row gives false.
-                return (Adapter.Insert(sync) > 1);
+                return (Adapter.Insert(sync) > 0);
             }
 
             return true;
@@ -197,13 +195,13 @@ namespace Selrivik.Logica
 
             if (syncTrovato == null)
             {
-                return (Adapter.Insert(sync) > 1);
+                return (Adapter.Insert(sync) > 0);
             }
 
             // The found id is copied onto the marker so that the update overwrites the existing
             // row and no duplicate is added.
             sync.id = syncTrovato.id;
-            return (Adapter.Update(sync, "where ID=" + syncTrovato.id) > 1);
+            return (Adapter.Update(sync, "where ID=" + syncTrovato.id) > 0);
         }
 
         /// <summary>
@@ -222,11 +220,11 @@ namespace Selrivik.Logica
 
             if (syncTrovato == null)
             {
-                return (Adapter.Insert(sync) > 1);
+                return (Adapter.Insert(sync) > 0);
             }
 
             sync.id = syncTrovato.id;
-            return (Adapter.Update(sync, "where ID=" + syncTrovato.id) > 1);
+            return (Adapter.Update(sync, "where ID=" + syncTrovato.id) > 0);
         }
 
         /// <summary>

@@ -14,6 +14,7 @@ namespace Selrivik.Utility
     using Selrivik.Logica;
     using Selrivik.serviceGen;
     using Selrivik.UI;
+    using Prodotto = Selrivik.Entity.Prodotto;
 
     /// <summary>
     /// Builds the inventory PDF for the business in Cache.Azienda, writes it to a file under
@@ -668,7 +669,7 @@ namespace Selrivik.Utility
         private class StatCli
         {
             public int idCliente { get; set; }
-            public Cliente Cliente { get; set; }
+            public Entity.Cliente Cliente { get; set; }
             public int GiorniUltimaVisita { get; set; }
             public decimal TotaleVendite { get; set; }
             public decimal TotalePagamenti { get; set; }

@@ -9,7 +9,8 @@ using log4net.Repository.Hierarchy;
 namespace Selrivik.Utility
 {
     /// <summary>
-    /// Log of one class over log4net; every instance writes to LogDot.txt beside the exe.
+    /// Log of one class over log4net; every instance writes to LogDot.txt beside the exe (opened per
+    /// write, so the file can be copied while the program runs).
     /// The bool flags of some overloads are kept from the callers; the line is written in any case.
     /// </summary>
     public class Logger
@@ -36,6 +37,7 @@ namespace Selrivik.Utility
                     {
                         File = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LogDot.txt"),
                         AppendToFile = true,
+                        LockingModel = new FileAppender.MinimalLock(),
                         Layout = layout
                     };
                     appender.ActivateOptions();

@@ -194,11 +194,12 @@ namespace Selrivik.serviceGen
     public class Permesso
     {
         public enum TipoStep { NonRipetuto, Settimanale, Mensile, MensileGiorno }
-        public enum TipoNumeroOrdinale { Nessuno, Primo, Secondo, Terzo, Quarto, Ultimo }
+        public enum TipoNumeroOrdinale { Nessuno = 0, Primo = 1, Secondo, Terzo, Quarto, Ultimo }
 
         [DataMember] public int idSelrivik { get; set; }
         [DataMember] public int idOperatore { get; set; }
         [DataMember] public DateTime DataInserimento { get; set; }
+        [DataMember] public string Descrizione { get; set; }
         [DataMember] public TipoStep Step { get; set; }
         [DataMember] public DateTime DataInizio { get; set; }
         [DataMember] public DateTime DataFine { get; set; }
