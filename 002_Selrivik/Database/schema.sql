@@ -445,8 +445,8 @@ CREATE TABLE TSpese ( IdSpesa COUNTER, IdTipoPagamento INTEGER, PRIMARY KEY (IdS
 CREATE TABLE TStpSpese ( IdTipoPagamento INTEGER );
 CREATE TABLE TScadenzaSpesa ( IdScadenzaSpesa COUNTER, IdTipoPagamento INTEGER, PRIMARY KEY (IdScadenzaSpesa) );
 
--- One-row seeds the program needs at start: the customer code (AziendaCtrl.GetCodice) and the company (AziendaCtrl.Get).
+-- One-row seeds the program needs at start: the customer code (AziendaCtrl.GetCodice; 100 is none of the codes SyncDati singles out) and the company (AziendaCtrl.Get).
 INSERT INTO TUpVersion (Codice, ChiediAbilitaFeed, RichiestaFeed, MailFrequenzaClienti, EmailAutoFreqInviata, EmailAutoFreqInviataLink, BlnFatto)
-  VALUES (1, False, False, False, False, False, False);
+  VALUES (100, False, False, False, False, False, False);
 INSERT INTO TAzienda (Denominazione, Indirizzo, Citta, Cap, Provincia, ProvinciaSigla, Nazione, Email)
   VALUES ('Azienda', 'Indirizzo', 'Citta', '00000', 'Provincia', 'PR', 'IT', 'azienda@example.com');

@@ -58,7 +58,7 @@ namespace BackEnd.Tests
         {
             var db = NuovoDb();
             // AziendaAccess.GetCodiceUtente / GetAzienda: the seeds
-            Assert.Equal(1, (int)db.ExecuteScalar(@"Select Codice From TUpVersion ", "CodiceUtente", null, CommandType.Text));
+            Assert.Equal(100, (int)db.ExecuteScalar(@"Select Codice From TUpVersion ", "CodiceUtente", null, CommandType.Text));
             Assert.Equal("Azienda", db.ExecuteDataTable(@"Select * From TAzienda ", "Azienda", null, CommandType.Text).Rows[0]["Denominazione"]);
 
             var data = new DateTime(2024, 3, 5, 14, 30, 15);

@@ -195,7 +195,7 @@ namespace Selrivik.Sync
                                         {
                                             VcalendarServiceClient vCalService = new VcalendarServiceClient();
                                             vcalendarService.RispostaMsg responseMsg;
-                                            vcalendarService.Appuntamento appVcal = vCalService.GetAppuntamentoByUid(Cache.vCalendarCtrl.NomeDirectory, notificaBack.UidOggetto, out responseMsg);
+                                            serviceGen.Appuntamento appVcal = vCalService.GetAppuntamentoByUid(Cache.vCalendarCtrl.NomeDirectory, notificaBack.UidOggetto, out responseMsg);
                                             vCalService.Close();
 
                                             if (appVcal != null)

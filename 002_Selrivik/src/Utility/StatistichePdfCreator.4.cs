@@ -5,6 +5,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Text;
+#if ITEXT_PDF_PARSER // iTextSharp 5's pdf.parser is not in the served port: ExportPDFToExcel (no caller) stays out of the build
+using iTextSharp.text.pdf.parser;
+#endif
 using System.IO;
 
 namespace Selrivik.Utility
@@ -110,6 +113,33 @@ namespace Selrivik.Utility
 
             return totClienti;
         }
+
+#if ITEXT_PDF_PARSER
+        /// <summary>
+        /// Writes the plain text of every page of the PDF, in page order, to the given path.
+        /// </summary>
+        private void ExportPDFToExcel(string fileName, string pathExcel)
+        {
+            StringBuilder text = new StringBuilder();
+
+            PdfReader reader = new PdfReader(fileName);
+            // iTextSharp numbers pages from 1, so the loop includes NumberOfPages.
+            for (int i = 1; i <= reader.NumberOfPages; i++)
+            {
+                ITextExtractionStrategy strategy = new LocationTextExtractionStrategy();
+                string currentText = PdfTextExtractor.GetTextFromPage(reader, i, strategy);
+
+                currentText = Encoding.UTF8.GetString(Encoding.Convert(Encoding.Default, Encoding.UTF8, Encoding.UTF8.GetBytes(currentText)));
+
+                text.Append(currentText);
+            }
+
+            reader.Close(); 
+            
+
+            System.IO.File.WriteAllText(pathExcel, text.ToString());
+        }
+#endif
       
     }
 }
