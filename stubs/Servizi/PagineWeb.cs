@@ -28,11 +28,12 @@ namespace Servizi
 
         public PagineWeb(string cartellaDati) { cartella = cartellaDati; }
 
-        public void Avvia(string prefisso)
+        public Action Avvia(string prefisso)
         {
             listener.Prefixes.Add(prefisso);
             listener.Start();
             listener.BeginGetContext(Richiesta, null);
+            return listener.Close;
         }
 
         void Richiesta(IAsyncResult ar)

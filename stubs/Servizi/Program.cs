@@ -1,6 +1,7 @@
 // Stand-in for the remote servers the program and the sync tools talk to (design.md, "Stand-ins").
-// Usage: mono Servizi.exe <data folder> [port]   (listens on 127.0.0.1 only; default port 18090)
+// Usage: mono Servizi.exe <data folder> [http port] [smtp port]   (127.0.0.1 only; defaults 18090 and 18025)
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Threading;
 
@@ -8,27 +9,41 @@ namespace Servizi
 {
     public static class Program
     {
-        public const int PortaPredefinita = 18090;
+        public const int PortaPredefinita = 18090, PortaSmtpPredefinita = 18025;
 
         public static int Main(string[] args)
         {
             if (args.Length < 1)
             {
-                Console.Error.WriteLine("uso: Servizi.exe <cartella dati> [porta]");
+                Console.Error.WriteLine("uso: Servizi.exe <cartella dati> [porta http] [porta smtp]");
                 return 1;
             }
             int porta = args.Length > 1 ? int.Parse(args[1]) : PortaPredefinita;
-            Avvia(args[0], porta);
-            Console.WriteLine("Servizi in ascolto su 127.0.0.1:" + porta + ", dati in " + Path.GetFullPath(args[0]));
+            int portaSmtp = args.Length > 2 ? int.Parse(args[2]) : PortaSmtpPredefinita;
+            Avvia(args[0], porta, portaSmtp);
+            Console.WriteLine("Servizi in ascolto su 127.0.0.1:" + porta + " (smtp " + portaSmtp + "), dati in " + Path.GetFullPath(args[0]));
             Thread.Sleep(Timeout.Infinite);
             return 0;
         }
 
-        /// <summary>Starts every stand-in server on 127.0.0.1:porta, keeping its data under cartellaDati.</summary>
-        public static void Avvia(string cartellaDati, int porta)
+        /// <summary>
+        /// Starts every stand-in server on 127.0.0.1 (http on porta, smtp on portaSmtp), keeping its data under
+        /// cartellaDati; disposing the result stops them (tests host them in their own process).
+        /// </summary>
+        public static Avviati Avvia(string cartellaDati, int porta, int portaSmtp)
         {
             Directory.CreateDirectory(cartellaDati);
-            new PagineWeb(cartellaDati).Avvia("http://127.0.0.1:" + porta + "/web/");
+            string http = "http://127.0.0.1:" + porta + "/";
+            var avviati = new Avviati();
+            avviati.Add(new PagineWeb(cartellaDati).Avvia(http + "web/"));
+            avviati.Add(new PostaSmtp(cartellaDati).Avvia(portaSmtp));
+            return avviati;
         }
+    }
+
+    /// <summary>The running servers; Dispose stops them all.</summary>
+    public class Avviati : List<Action>, IDisposable
+    {
+        public void Dispose() => ForEach(ferma => ferma());
     }
 }

@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Threading;
 
 namespace BackEnd.Tests
 {
@@ -46,31 +45,21 @@ namespace BackEnd.Tests
         }
     }
 
-    /// <summary>stubs/Servizi started on a free loopback port with its own data folder; stopped on Dispose.</summary>
-    sealed class ServiziAvviati : IDisposable
+    /// <summary>stubs/Servizi started in this process on free loopback ports with its own data folder; stopped on Dispose.</summary>
+    public sealed class ServiziAvviati : IDisposable
     {
         public readonly string Dati = Processi.NuovaCartella();
-        public readonly int Porta = Processi.PortaLibera();
-        readonly Process processo;
+        public readonly int Porta = Processi.PortaLibera(), PortaSmtp = Processi.PortaLibera();
+        readonly Servizi.Avviati avviati;
 
         public ServiziAvviati(Action<string> preparaDati = null)
         {
             preparaDati?.Invoke(Dati);
-            processo = Processi.Avvia("Servizi.exe", Dati, Dati, Porta.ToString());
-            for (int i = 0; i < 100; i++)
-            {
-                try { using (new TcpClient("127.0.0.1", Porta)) return; }
-                catch (SocketException) { Thread.Sleep(100); }
-            }
-            throw new TimeoutException("Servizi non in ascolto: " + (processo.HasExited ? processo.StandardError.ReadToEnd() : ""));
+            avviati = Servizi.Program.Avvia(Dati, Porta, PortaSmtp);
         }
 
         public string Url(string percorso) => "http://127.0.0.1:" + Porta + "/" + percorso;
 
-        public void Dispose()
-        {
-            if (!processo.HasExited) processo.Kill();
-            processo.Dispose();
-        }
+        public void Dispose() => avviati.Dispose();
     }
 }
