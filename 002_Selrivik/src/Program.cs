@@ -34,19 +34,8 @@ namespace Selrivik
             Application.SetCompatibleTextRenderingDefault(false);
             JetOleDb.JetOleDbFactory.Install();
 
-            var impostazioni = ConfigurationManager.AppSettings;
-            Cache.NomePc = Environment.MachineName;
-            Cache.versioneFileExeDot = Application.ProductVersion;
-            Cache.PathCompletoV6 = Path.Combine(Application.StartupPath, impostazioni["PathCompletoV6"]);
-            Cache.PathV6 = Path.GetDirectoryName(Cache.PathCompletoV6);
-            string dbPath = Path.Combine(Application.StartupPath, impostazioni["DbPath"]);
-            logger.Info("Avvio, db: " + dbPath, "Main");
-            if (!Db.BootStrapDb(dbPath))
-            {
-                logger.Error("Database non disponibile: " + dbPath, null, "Main");
+            if (!Prepara(Path.Combine(Application.StartupPath, ConfigurationManager.AppSettings["DbPath"])))
                 return 1;
-            }
-            Cache.vCalendarCtrl = new VcalendarCtrl(impostazioni["NomeCartellaVc"], true) { AttesaParam = int.Parse(impostazioni["AttesaVc"]) };
 
             ui = new Control();
             var handle = ui.Handle; // the handle ties ui to this thread
@@ -59,6 +48,27 @@ namespace Selrivik
             SyncDati.Istance.InizializzaNotifyBackListener();
             Application.Run();
             return 0;
+        }
+
+        /// <summary>
+        /// Cache values from the settings, the database's bootstrap and the online-agenda control; false when the
+        /// database can't be opened.
+        /// </summary>
+        internal static bool Prepara(string dbPath)
+        {
+            var impostazioni = ConfigurationManager.AppSettings;
+            Cache.NomePc = Environment.MachineName;
+            Cache.versioneFileExeDot = Application.ProductVersion;
+            Cache.PathCompletoV6 = Path.Combine(Application.StartupPath, impostazioni["PathCompletoV6"]);
+            Cache.PathV6 = Path.GetDirectoryName(Cache.PathCompletoV6);
+            logger.Info("Avvio, db: " + dbPath, "Main");
+            if (!Db.BootStrapDb(dbPath))
+            {
+                logger.Error("Database non disponibile: " + dbPath, null, "Main");
+                return false;
+            }
+            Cache.vCalendarCtrl = new VcalendarCtrl(impostazioni["NomeCartellaVc"], true) { AttesaParam = int.Parse(impostazioni["AttesaVc"]) };
+            return true;
         }
 
         /// <summary>

@@ -37,6 +37,8 @@ namespace Servizi
             var avviati = new Avviati();
             avviati.Add(new PagineWeb(cartellaDati).Avvia(http + "web/"));
             avviati.Add(new PostaSmtp(cartellaDati).Avvia(portaSmtp));
+            avviati.Add(new FatturaElettronica(cartellaDati).Avvia(http + "FatturaElettronica/"));
+            avviati.Add(new GatewaySms(cartellaDati).Avvia(http + "sms/"));
             return avviati;
         }
     }

@@ -14,7 +14,8 @@ namespace BackEnd.Tests
 {
     /// <summary>
     /// The program's own classes run in this process as Program.Main sets them up: it-IT culture, the Jet stand-in,
-    /// a database made by Selrivik6 init and Db.BootStrapDb. One at a time: the program keeps its state in statics.
+    /// a database made by Selrivik6 init and Program.Prepara (bootstrap, Cache, online agenda); the main program's
+    /// folder (Cache.PathV6) is beside the database. One at a time: the program keeps its state in statics.
     /// </summary>
     static class Ambiente
     {
@@ -30,10 +31,9 @@ namespace BackEnd.Tests
             string cartella = Processi.NuovaCartella();
             string path = Path.Combine(cartella, "dibi.mdb");
             Selrivik6.Program.Init(path);
-            Cache.NomePc = Environment.MachineName;
+            Assert.True(Selrivik.Program.Prepara(path));
             Cache.PathCompletoV6 = Path.Combine(cartella, "Selrivik6", "Selrivik6.exe");
             Cache.PathV6 = Path.GetDirectoryName(Cache.PathCompletoV6);
-            Assert.True(Db.BootStrapDb(path));
             return path;
         }
     }
@@ -51,9 +51,9 @@ namespace BackEnd.Tests
             string file = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
             string testo = Regex.Replace(File.ReadAllText(file), @"127\.0\.0\.1:\d+", "127.0.0.1:" + Servizi.Porta);
             File.WriteAllText(file, Regex.Replace(testo, "(key=\"SmtpPort\" value=\")\\d+", "${1}" + Servizi.PortaSmtp));
-            // Mono keeps the parsed config: drop it so that the next read takes the new ports.
+            // Mono keeps the parsed config once read: drop it so that the next read takes the new ports.
             object sistema = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            sistema.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(sistema, null);
+            sistema?.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(sistema, null);
         }
 
         public void Dispose() => Servizi.Dispose();
