@@ -24,38 +24,15 @@ namespace Servizi
             { "utenti", "utente" },
         };
         readonly string cartella;
-        readonly HttpListener listener = new HttpListener();
 
         public PagineWeb(string cartellaDati) { cartella = cartellaDati; }
 
-        public Action Avvia(string prefisso)
-        {
-            listener.Prefixes.Add(prefisso);
-            listener.Start();
-            listener.BeginGetContext(Richiesta, null);
-            return listener.Close;
-        }
-
-        void Richiesta(IAsyncResult ar)
-        {
-            HttpListenerContext ctx;
-            try { ctx = listener.EndGetContext(ar); }
-            catch (Exception) { return; }
-            listener.BeginGetContext(Richiesta, null);
-            try { Rispondi(ctx); }
-            catch (Exception ex)
-            {
-                Console.Error.WriteLine("PagineWeb: " + ex.Message);
-                try { ctx.Response.StatusCode = 500; ctx.Response.Close(); } catch (Exception) { }
-            }
-        }
+        public Action Avvia(string prefisso) => Http.Avvia(prefisso, Rispondi);
 
         void Rispondi(HttpListenerContext ctx)
         {
             string pagina = ctx.Request.Url.Segments.Last().Trim('/');
-            string corpo;
-            using (var sr = new StreamReader(ctx.Request.InputStream, Encoding.ASCII)) corpo = sr.ReadToEnd();
-            var campi = HttpUtility.ParseQueryString(corpo);
+            var campi = HttpUtility.ParseQueryString(Http.Corpo(ctx, Encoding.ASCII));
             if (!pagine.ContainsKey(pagina)) { Chiudi(ctx, 404, "pagina sconosciuta"); return; }
             if (ctx.Request.HttpMethod != "POST" || campi["username"] == null || campi["password"] == null)
             {
@@ -89,14 +66,7 @@ namespace Servizi
             return records;
         }
 
-        static void Chiudi(HttpListenerContext ctx, int stato, string testo, string tipo = "text/plain; charset=ISO-8859-1")
-        {
-            byte[] b = Encoding.GetEncoding("ISO-8859-1").GetBytes(testo);
-            ctx.Response.StatusCode = stato;
-            ctx.Response.ContentType = tipo;
-            ctx.Response.ContentLength64 = b.Length;
-            ctx.Response.OutputStream.Write(b, 0, b.Length);
-            ctx.Response.Close();
-        }
+        static void Chiudi(HttpListenerContext ctx, int stato, string testo, string tipo = "text/plain; charset=ISO-8859-1") =>
+            Http.Rispondi(ctx, stato, testo, tipo, Encoding.GetEncoding("ISO-8859-1"));
     }
 }
