@@ -11,7 +11,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
-using System.Web;
 using System.Xml.Linq;
 
 namespace Servizi
@@ -32,9 +31,10 @@ namespace Servizi
         void Rispondi(HttpListenerContext ctx)
         {
             string pagina = ctx.Request.Url.Segments.Last().Trim('/');
-            var campi = HttpUtility.ParseQueryString(Http.Corpo(ctx, Encoding.ASCII));
+            // System.Web's parser would swap the configuration system of a test process hosting this page.
+            var campi = Http.Corpo(ctx, Encoding.ASCII).Split('&').Select(c => Uri.UnescapeDataString(c.Split('=')[0])).ToList();
             if (!pagine.ContainsKey(pagina)) { Chiudi(ctx, 404, "pagina sconosciuta"); return; }
-            if (ctx.Request.HttpMethod != "POST" || campi["username"] == null || campi["password"] == null)
+            if (ctx.Request.HttpMethod != "POST" || !campi.Contains("username") || !campi.Contains("password"))
             {
                 Chiudi(ctx, 401, "username e password richiesti");
                 return;

@@ -53,7 +53,8 @@ namespace BackEnd.Tests
             File.WriteAllText(file, Regex.Replace(testo, "(key=\"SmtpPort\" value=\")\\d+", "${1}" + Servizi.PortaSmtp));
             // Mono keeps the parsed config once read: drop it so that the next read takes the new ports.
             object sistema = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            sistema?.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(sistema, null);
+            if (sistema != null)
+                sistema.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(sistema, null);
         }
 
         public void Dispose() => Servizi.Dispose();
