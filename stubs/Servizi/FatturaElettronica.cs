@@ -18,7 +18,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Text;
 using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Schema;
@@ -31,7 +30,6 @@ namespace Servizi
         static readonly Dictionary<string, Conto> conti = new Dictionary<string, Conto>();
         static XmlSchemaSet schema;
         readonly string cartella;
-        readonly HttpListener listener = new HttpListener();
 
         class Conto { public string Password; public int Crediti; }
 
@@ -43,25 +41,15 @@ namespace Servizi
             lock (conti) conti[codiceAzienda + "|" + username] = new Conto { Password = password, Crediti = crediti };
         }
 
-        public Action Avvia(string prefisso)
-        {
-            listener.Prefixes.Add(prefisso);
-            listener.Start();
-            listener.BeginGetContext(Richiesta, null);
-            return listener.Close;
-        }
+        public Action Avvia(string prefisso) => Http.Avvia(prefisso, Rispondi);
 
-        void Richiesta(IAsyncResult ar)
+        void Rispondi(HttpListenerContext ctx)
         {
-            HttpListenerContext ctx;
-            try { ctx = listener.EndGetContext(ar); }
-            catch (Exception) { return; }
-            listener.BeginGetContext(Richiesta, null);
-            XElement op = null, risposta;
+            XElement risposta;
             int stato = 200;
             try
             {
-                op = XDocument.Load(ctx.Request.InputStream).Descendants(Soap + "Body").First().Elements().First();
+                XElement op = XDocument.Load(ctx.Request.InputStream).Descendants(Soap + "Body").First().Elements().First();
                 risposta = new XElement(Ws + op.Name.LocalName + "Response", new XAttribute(XNamespace.Xmlns + "ns", Ws), Esegui(op.Name.LocalName, op.Element("arg0")));
             }
             catch (Exception ex)
@@ -69,16 +57,7 @@ namespace Servizi
                 stato = 500;
                 risposta = new XElement(Soap + "Fault", new XElement("faultcode", "s:Client"), new XElement("faultstring", ex.Message));
             }
-            byte[] b = Encoding.UTF8.GetBytes(new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "s", Soap), new XElement(Soap + "Body", risposta)).ToString(SaveOptions.DisableFormatting));
-            try
-            {
-                ctx.Response.StatusCode = stato;
-                ctx.Response.ContentType = "text/xml; charset=utf-8";
-                ctx.Response.ContentLength64 = b.Length;
-                ctx.Response.OutputStream.Write(b, 0, b.Length);
-                ctx.Response.Close();
-            }
-            catch (Exception ex) { Console.Error.WriteLine("FatturaElettronica: " + ex.Message); }
+            Http.Rispondi(ctx, stato, new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "s", Soap), new XElement(Soap + "Body", risposta)).ToString(SaveOptions.DisableFormatting), "text/xml; charset=utf-8");
         }
 
         IEnumerable<XElement> Esegui(string operazione, XElement arg)

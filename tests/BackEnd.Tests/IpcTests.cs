@@ -60,11 +60,12 @@ namespace BackEnd.Tests
         public void IlNomeMandatoApreLaSuaMaschera()
         {
             Ambiente.NuovoDb();
+            var prima = Application.OpenForms.Cast<Form>().ToList();
             Program.ApriForm("TESTSYNC", 0, null);
             Program.ApriForm("frmListeAppuntamentiWeb", 0, null);
             Program.ApriForm("StatisticheTrattamenti", 0, new[] { "da=01/02/2026", "a=28/02/2026" });
             Program.ApriForm("Sconosciuta", 0, null);
-            var aperte = Application.OpenForms.Cast<Form>().ToList();
+            var aperte = Application.OpenForms.Cast<Form>().Except(prima).ToList();
             try
             {
                 Assert.Equal(new[] { "testSync", "frmListeAppuntamentiWeb", "frmStatisticheTrattamenti" }, aperte.Select(f => f.GetType().Name));

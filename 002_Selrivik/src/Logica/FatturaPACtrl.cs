@@ -479,7 +479,7 @@ namespace Selrivik.Logica
                         ScontoMaggiorazioneType sconto = new ScontoMaggiorazioneType();
                         sconto.ImportoSpecified = true;
                         sconto.PercentualeSpecified = true;
-                        sconto.Percentuale = info.dettaglio.ElementAt(Ind).Sconto;
+                        sconto.Percentuale = decimal.Parse(info.dettaglio.ElementAt(Ind).Sconto.ToString("f2"));
                         sconto.Tipo = TipoScontoMaggiorazioneType.SC;
                         // The discount is worked out on the net unit price. Example: 10.00 with
                         // 10% off gives an Importo of 1.00 and prezzoUnit 9.00. With quantity 2,
@@ -567,8 +567,8 @@ namespace Selrivik.Logica
                     Ind++;
                 }
             }
-            // Tax is brought to 2 decimals here only for the block filled last.
-            datiRiepilogo[numAliquoteIVA].Imposta = Math.Round(datiRiepilogo[numAliquoteIVA].Imposta, 2);
+            // Taxable amount and tax of every block get the exact 2 decimals the schema wants.
+            foreach (DatiRiepilogoType r in datiRiepilogo) { r.ImponibileImporto = decimal.Parse(r.ImponibileImporto.ToString("f2")); r.Imposta = decimal.Parse(Math.Round(r.Imposta, 2).ToString("f2")); }
             logger.Debug(MethodInfo.GetCurrentMethod().DeclaringType.Name + ".isAbilitatoFE", "Dati Body completati: " + info.IdRicevuta);
 
             #region DATI PAGAMENTO

@@ -258,8 +258,6 @@ namespace Selrivik.Logica
             // This shares cachePacchetti with GetAll, so each call replaces what the other cached.
             Cache.cachePacchetti.Clear();
             DataTable dtAll = Adapter.GetAllWeb();
-            if (dtAll.Rows.Count <= 0)
-                return null;
             List<Pacchetto> lisObj = new List<Pacchetto>();
 
 

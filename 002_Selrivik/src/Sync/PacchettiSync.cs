@@ -201,15 +201,15 @@ namespace Selrivik.Sync
 
         private bool CancellaSuWeb(int idObj)
         {
-            VcalendarServiceClient webServCli = null;
+            ServiceGenClient webServCli = null;
             try
             {
                 logger.Debug("Cancella pacchetto " + idObj);
-                webServCli = new VcalendarServiceClient();
-                RispostaMsg resp;
-                // Deletion goes through the vcalendar client, like staff deletion, and not the
-                // serviceGen client used for export.
-                bool isOk = webServCli.CancOperatoreByIdSelrivik(Cache.vCalendarCtrl.NomeDirectory, idObj, out resp);
+                webServCli = new ServiceGenClient();
+                // Deletion goes through serviceGen, the service the packages are exported to.
+                var risposta = ((IServiceGen)webServCli).CancPacchetto(new CancPacchettoRequest(Cache.Azienda.Codice, idObj));
+                Selrivik.serviceGen.RispostaMsg resp = risposta.risposta;
+                bool isOk = risposta.CancPacchettoResult;
                 logger.Debug("Cancellazione online, idIntervento:" + idObj + ", risposta:" + resp.Ok);
                 if (isOk)
                 {

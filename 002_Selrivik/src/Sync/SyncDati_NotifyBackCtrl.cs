@@ -478,7 +478,7 @@ namespace Selrivik.Sync
 
 
             //il subCmd è existDir il param è percorsoDirectory1 | percorsoDirectory2 | ...
-            if (subCmd == "existDir" && param != null)
+            if ((subCmd == "existDir" || subCmd == "existDirectory") && param != null)
             {
                 // The list is split on "|" with no trimming, so spaces around each path become
                 // part of the checked path. Existing entries end with a new line, while missing

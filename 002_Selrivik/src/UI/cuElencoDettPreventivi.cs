@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using BrightIdeasSoftware;
@@ -13,7 +14,7 @@ namespace Selrivik.UI
     /// </summary>
     public class cuElencoDettPreventivi : UserControl
     {
-        private readonly ObjectListView dettagliOListView = new ObjectListView { Dock = DockStyle.Fill, FullRowSelect = true, ShowGroups = false, View = View.Details };
+        private readonly ObjectListView dettagliOListView = new ObjectListView { Dock = DockStyle.Fill, Font = new Font("Microsoft Sans Serif", 9F), FullRowSelect = true, ShowGroups = false, View = View.Details };
 
         public cuElencoDettPreventivi()
         {

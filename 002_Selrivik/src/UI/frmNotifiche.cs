@@ -138,8 +138,12 @@ namespace Selrivik.UI
                 }
             }
 
-            notificheOListView.SetObjects(listaNotifiche);
-            notificheOListView.Sort(DataUltimoInvioColumn, SortOrder.Descending);
+            // Called on a pool thread: the list is filled on the form's thread.
+            notificheOListView.Invoke((MethodInvoker)delegate
+            {
+                notificheOListView.SetObjects(listaNotifiche);
+                notificheOListView.Sort(DataUltimoInvioColumn, SortOrder.Descending);
+            });
         }
 
         #region Notifiche   

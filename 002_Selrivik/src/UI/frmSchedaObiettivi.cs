@@ -250,8 +250,8 @@ namespace Selrivik.UI
             // maxNum + 1.
             maxNum = 0;
             listaOb = new List<Obiettivo>();
-            // Key is appointment id followed by treatment id as text. For example, appointment 12
-            // with treatment 3 gives "123".
+            // Key is appointment id and treatment id as text. For example, appointment 12
+            // with treatment 3 gives "12_3".
             Dictionary<string, Obiettivo> dict = new Dictionary<string, Obiettivo>();
 
             try
@@ -271,8 +271,8 @@ namespace Selrivik.UI
 
                         // Only the first goal per key is kept for matching. Every passing goal is
                         // still added to the grid list.
-                        if (!dict.ContainsKey(o.idAppuntamento + "" + o.idTrattamento))
-                            dict.Add(o.idAppuntamento + "" + o.idTrattamento, o);
+                        if (!dict.ContainsKey(o.idAppuntamento + "_" + o.idTrattamento))
+                            dict.Add(o.idAppuntamento + "_" + o.idTrattamento, o);
 
                         if (o.IsRaggiunto)
                             numRaggiunti++;
@@ -309,9 +309,9 @@ namespace Selrivik.UI
                     {
                         if ((operatoriComboBox.SelectedItem != null && ((Selrivik.Entity.Operatore)(operatoriComboBox.SelectedItem)).id == appuntamento.idOperatore) || (operatoriComboBox.SelectedItem != null && ((Selrivik.Entity.Operatore)(operatoriComboBox.SelectedItem)).id == 0))
                         {
-                            if (dict.ContainsKey(aDett.idAppuntamento + "" + aDett.idTrattamento))
+                            if (dict.ContainsKey(aDett.idAppuntamento + "_" + aDett.idTrattamento))
                             {
-                                 dict[aDett.idAppuntamento + "" + aDett.idTrattamento].DurataMinutiMedia = media;
+                                 dict[aDett.idAppuntamento + "_" + aDett.idTrattamento].DurataMinutiMedia = media;
                             }
                             else
                             {

@@ -180,13 +180,19 @@ namespace Selrivik.UI {
             // radio button raggruppati è spuntato di default
             this.radioButtonRaggruppati.Checked = true;
 
+            // Reading Handle creates the native window if it does not exist yet, so the Win32
+            // calls below receive a valid hWnd, and the load's Invoke calls wait for the end of
+            // this constructor (the sort list is built there).
+            IntPtr thisWindow = Handle;
             if (idTratt > 0) {
-                // seleziona il trattamento e passa alla visualizzazione per singolo trattamento
-                this.trattamentiComboBox.SelectedItem = TrattamentoCtrl.GetByCacheOrDbId(idTratt);
+                // passa alla visualizzazione per singolo trattamento e seleziona il trattamento:
+                // the selection starts the load, which reads the mode.
                 radioButtonSingoliTratt.Checked = true;
-            } else {
-                // Not awaited. The constructor carries on while the data is read on a worker
-                // thread.
+                this.trattamentiComboBox.SelectedItem = TrattamentoCtrl.GetByCacheOrDbId(idTratt);
+            }
+            // Not awaited. The constructor carries on while the data is read on a worker
+            // thread. The first treatment is already selected, so choosing it starts no load.
+            if (idTratt <= 0 || trattamentiComboBox.SelectedIndex == 0) {
                 CaricaTaskPreparaListe(da, a);
             }
             
@@ -194,9 +200,6 @@ namespace Selrivik.UI {
 
             #region imposta la maschera in primo piano
 
-            // Reading Handle creates the native window if it does not exist yet, so the Win32
-            // calls below receive a valid hWnd.
-            IntPtr thisWindow = Handle;
             //Bring the form to top even if it doesnot belong to the process.
             if (IsIconic(thisWindow)) {
                 //Restore if it is Minimized.

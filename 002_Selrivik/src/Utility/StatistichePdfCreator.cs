@@ -103,6 +103,12 @@ namespace Selrivik.Utility
             nomeFileExcelFrequenza = "stat_frequenza_annuale";
 
             rootDocumenti = Cache.PathV6;
+
+            // The remote commands set nothing else: both reports, over this year and the three before
+            // (the yearly report's classes go back three years).
+            FrequenzaAttivita = FrequenzaAnnuale = true;
+            DataInizio = new DateTime(DateTime.Now.Year - 3, 1, 1);
+            DataFine = DateTime.Now;
         }
 
         #endregion Costruttore

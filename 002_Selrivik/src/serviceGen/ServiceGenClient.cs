@@ -19,6 +19,7 @@ namespace Selrivik.serviceGen
     public class ServiceGenClient : ClientBase<IServiceGen>, IServiceGen
     {
         public ServiceGenClient() { }
+        protected override IServiceGen CreateChannel() { return Selrivik.Utility.CanaleSenzaContesto<IServiceGen>.Avvolgi(base.CreateChannel()); }
         public ServiceGenClient(string endpointConfigurationName) : base(endpointConfigurationName) { }
         public ServiceGenClient(string endpointConfigurationName, string remoteAddress) : base(endpointConfigurationName, remoteAddress) { }
         public ServiceGenClient(string endpointConfigurationName, EndpointAddress remoteAddress) : base(endpointConfigurationName, remoteAddress) { }

@@ -13,6 +13,7 @@ namespace Selrivik.serviceIxveren
     [GeneratedCode("System.ServiceModel", "4.0.0.0")]
     public class ServiceIxverenClient : ClientBase<IServiceIxveren>, IServiceIxveren
     {
+        protected override IServiceIxveren CreateChannel() { return Selrivik.Utility.CanaleSenzaContesto<IServiceIxveren>.Avvolgi(base.CreateChannel()); }
         public ServiceIxverenClient()
         {
         }

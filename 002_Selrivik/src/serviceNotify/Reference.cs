@@ -520,6 +520,7 @@ namespace Selrivik.serviceNotify {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class ServiceNotifyClient : System.ServiceModel.ClientBase<Selrivik.serviceNotify.IServiceNotify>, Selrivik.serviceNotify.IServiceNotify {
+        protected override IServiceNotify CreateChannel() { return Selrivik.Utility.CanaleSenzaContesto<IServiceNotify>.Avvolgi(base.CreateChannel()); }
         
         public ServiceNotifyClient() {
         }

@@ -15,6 +15,7 @@ namespace Selrivik.vcalendarService {
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class VcalendarServiceClient : System.ServiceModel.ClientBase<Selrivik.vcalendarService.IVcalendarService>, Selrivik.vcalendarService.IVcalendarService {
+        protected override IVcalendarService CreateChannel() { return Selrivik.Utility.CanaleSenzaContesto<IVcalendarService>.Avvolgi(base.CreateChannel()); }
         
         /// <summary>
         /// Uses the one client endpoint configured for IVcalendarService in the application
