@@ -161,7 +161,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
                         et.FontSpec.Border.IsVisible = false;
                         n++;
                     }
-                area.AxisX.MassimoCalcolato = pane.YAxis.Scale.Max;
+                // As the real chart's category axis: one step past the last bar (1 when empty).
+                area.AxisX.MassimoCalcolato = pane.YAxis.Scale.TextLabels.Length + 1;
                 area.AxisY.MassimoCalcolato = pane.XAxis.Scale.Max;
             }
             pane.Draw(g);

@@ -19,8 +19,8 @@ namespace Selrivik.UI
         public cuElencoDettPreventivi()
         {
             var colonne = new[] {
-                new OLVColumn { Text = Testi.Cliente, Width = 110, AspectGetter = x => ((PacchettoDettaglio)x).Cliente },
-                new OLVColumn { Text = Testi.DataPacchetto, Width = 70, AspectGetter = x => ((PacchettoDettaglio)x).Pacchetto.Data, AspectToStringFormat = "{0:dd/MM/yyyy}" },
+                new OLVColumn { Text = Testi.Cliente, Width = 100, AspectGetter = x => ((PacchettoDettaglio)x).Cliente },
+                new OLVColumn { Text = Testi.DataPacchetto, Width = 80, AspectGetter = x => ((PacchettoDettaglio)x).Pacchetto.Data, AspectToStringFormat = "{0:dd/MM/yyyy}" },
                 new OLVColumn { Text = Testi.Effettuate, Width = 55, AspectGetter = x => ((PacchettoDettaglio)x).QuantitaEffettuate + "/" + ((PacchettoDettaglio)x).QuantitaPreviste } };
             dettagliOListView.AllColumns.AddRange(colonne);
             dettagliOListView.Columns.AddRange(colonne);
