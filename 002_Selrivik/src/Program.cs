@@ -32,6 +32,8 @@ namespace Selrivik
             Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("it-IT");
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // An exception in an event handler is logged and the loop goes on (under Mono it would end Application.Run).
+            Application.ThreadException += (s, e) => logger.Error(e.Exception, "Main");
             JetOleDb.JetOleDbFactory.Install();
 
             if (!Prepara(Path.Combine(Application.StartupPath, ConfigurationManager.AppSettings["DbPath"])))
@@ -62,12 +64,25 @@ namespace Selrivik
             Cache.PathCompletoV6 = Path.Combine(Application.StartupPath, impostazioni["PathCompletoV6"]);
             Cache.PathV6 = Path.GetDirectoryName(Cache.PathCompletoV6);
             logger.Info("Avvio, db: " + dbPath, "Main");
+            // The first web-service client is made here, before the bootstrap's background task makes one: Mono's
+            // WCF configuration is not safe when two threads read it first at once.
+            new serviceIxveren.ServiceIxverenClient().Close();
             if (!Db.BootStrapDb(dbPath))
             {
                 logger.Error("Database non disponibile: " + dbPath, null, "Main");
                 return false;
             }
             Cache.vCalendarCtrl = new VcalendarCtrl(impostazioni["NomeCartellaVc"], true) { AttesaParam = int.Parse(impostazioni["AttesaVc"]) };
+            if (Cache.vCalendarCtrl.LinkWeb != null)
+                Cache.vCalendarCtrl.LinkWeb = impostazioni["SitoAgenda"] + Cache.vCalendarCtrl.NomeDirectory + "/";
+            try
+            {
+                Cache.vCalendarCtrl.ImpostaImpostazioniByService();
+            }
+            catch (Exception ex)
+            {
+                logger.Error(ex, "Prepara");
+            }
             return true;
         }
 

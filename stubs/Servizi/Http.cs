@@ -37,9 +37,11 @@ namespace Servizi
             using (var sr = new StreamReader(ctx.Request.InputStream, codifica)) return sr.ReadToEnd();
         }
 
-        public static void Rispondi(HttpListenerContext ctx, int stato, string testo, string tipo = "text/plain; charset=utf-8", Encoding codifica = null)
+        public static void Rispondi(HttpListenerContext ctx, int stato, string testo, string tipo = "text/plain; charset=utf-8", Encoding codifica = null) =>
+            Rispondi(ctx, stato, (codifica ?? Encoding.UTF8).GetBytes(testo), tipo);
+
+        public static void Rispondi(HttpListenerContext ctx, int stato, byte[] b, string tipo)
         {
-            byte[] b = (codifica ?? Encoding.UTF8).GetBytes(testo);
             ctx.Response.StatusCode = stato;
             ctx.Response.ContentType = tipo;
             ctx.Response.ContentLength64 = b.Length;

@@ -39,6 +39,7 @@ namespace Servizi
             avviati.Add(new PostaSmtp(cartellaDati).Avvia(portaSmtp));
             avviati.Add(new FatturaElettronica(cartellaDati).Avvia(http + "FatturaElettronica/"));
             avviati.Add(new GatewaySms(cartellaDati).Avvia(http + "sms/"));
+            avviati.Add(new SitoAgenda(cartellaDati).Avvia(http + "agenda/"));
             var archivio = Archivio.Di(cartellaDati);
             avviati.Add(Archivio.Ospita(new ServizioGen(archivio, http), typeof(IServiceGen), http + "ServiceGen.svc"));
             avviati.Add(Archivio.Ospita(new ServizioVcalendar(archivio), typeof(IVcalendarService), http + "VcalendarService.svc"));

@@ -241,6 +241,17 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void RichiestaOperatori_InviaLOperatoreEMostraLAvviso()
+        {
+            Operatore("Anna");
+
+            SyncDati.Istance.elabora_RichiestaSync("Operatori", new[] { "idOperatore=1", "Azione=ADD_MOD" });
+
+            Assert.Equal("Anna", Vcal<Vc.Operatore>("Operatori")[1].Nome);
+            Assert.Contains(System.Windows.Forms.Application.OpenForms.OfType<Selrivik.UI.PopUpGenerico>(), f => f.Controls[0].Controls.Cast<System.Windows.Forms.Control>().Any(c => c.Text.Contains("Anna")));
+        }
+
+        [Fact]
         public void PacchettiSync_InviaEdEliminaIPacchettiInCoda()
         {
             Cliente("Rossi");
@@ -302,6 +313,19 @@ namespace BackEnd.Tests
             Assert.True(clienti[1].ConsensoPrivacy && clienti[1].ConsensoPromozioni && !clienti[1].ConsensoPromozioniTerzi);
             Assert.False(clienti[2].ConsensoPrivacy); // given before the customer's last change here
             Assert.True(TabSyncCtrl.GetByTipo("Clienti").Single().DataModifica > ieri);
+        }
+
+        [Fact]
+        public void ClientiSync_PrelevaDalSitoLaFotoDelClienteFacebook()
+        {
+            Sql("INSERT INTO TClienti (Cognome, Nome, Facebook, DataInserimento, DataUltimaModifica) VALUES ('Rossi','Anna','1234',@p0,@p0)", ieri);
+            string foto = Path.Combine(s.Servizi.Dati, "agenda", Cache.vCalendarCtrl.NomeDirectory, "imagesFB");
+            Directory.CreateDirectory(foto);
+            File.WriteAllBytes(Path.Combine(foto, "1234.jpg"), new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 });
+
+            new ClientiSync().Start(ieri.AddDays(-1)); // the sync timer's step: customers changed since the last sync
+
+            Assert.Equal(new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 }, File.ReadAllBytes(Path.Combine(Db.Instance.HelperDb().PathDirDb, "FotoCli", "1234.jpg")));
         }
 
         static Selrivik.serviceNotify.NotifyBack Notifica(Selrivik.serviceNotify.TipoComando comando, Selrivik.serviceNotify.TipoSubComando sub = 0)
