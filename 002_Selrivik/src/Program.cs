@@ -17,7 +17,7 @@ namespace Selrivik
     /// Runs beside the main program with no main window: opens the database, listens on the pipe and
     /// starts the sync; the main program ends it.
     /// </summary>
-    internal static class Program
+    public static class Program
     {
         private static Logger logger = Logger.GetLog("Program");
 
@@ -54,7 +54,7 @@ namespace Selrivik
         /// Cache values from the settings, the database's bootstrap and the online-agenda control; false when the
         /// database can't be opened.
         /// </summary>
-        internal static bool Prepara(string dbPath)
+        public static bool Prepara(string dbPath)
         {
             var impostazioni = ConfigurationManager.AppSettings;
             Cache.NomePc = Environment.MachineName;
