@@ -51,9 +51,8 @@ namespace SyncPlanning
                     // UploadValues posts the credentials as form fields, and the response body of
                     // that same post is taken as the planning XML.
                     var ass = wc.UploadValues(URI, myNameValueCollection);
-                    // ASCII decoding replaces any non-ASCII byte with '?', so accented text in the
-                    // XML is altered both in planning.xml and in the export.
-                    contents = Encoding.ASCII.GetString(ass);
+                    // The page is ISO-8859-1.
+                    contents = Encoding.GetEncoding("ISO-8859-1").GetString(ass);
                 }
                 Logger.LogInfo("SYNCPLANNING - Main", "Connesso: " + LinkXml, false);
 

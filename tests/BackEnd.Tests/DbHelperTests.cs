@@ -2,6 +2,8 @@ using System;
 using System.Data;
 using System.IO;
 using DbManager;
+using Selrivik.DataAccess;
+using Selrivik.Logica;
 using Xunit;
 
 namespace BackEnd.Tests
@@ -67,6 +69,19 @@ namespace BackEnd.Tests
             var dt = db.ExecuteDataTable("SELECT Cognome FROM TClienti", "", null, CommandType.Text);
             Assert.Single(dt.Rows);
             Assert.Equal("Rossi", dt.Rows[0][0]);
+        }
+
+        [Fact]
+        public void AggiornataUnaSchedaDalWeb_LeScrittureSeguentiSonoVisteDaUnAltraConnessione()
+        {
+            string path = Ambiente.NuovoDb();
+            Db.Instance.HelperDb().ExecuteNonQuery("INSERT INTO TInterventi (IDCliente, Data) VALUES (1, #01/15/2026#)", null, CommandType.Text);
+            Assert.True(new SchedaCtrl().SaveOrUpdateDaWeb(new Selrivik.serviceGen.Scheda { IdSchedaSelrivik = 1, IdCliente = 2, DataScheda = new DateTime(2026, 2, 1) }, out bool nuovo));
+            Assert.False(nuovo);
+            Assert.Equal(1, TabSyncCtrl.Delete(Assert.Single(TabSyncCtrl.GetByTipo("VariataScheda")).id));
+            var altra = new DbHelper("Data Source=" + path, DataProvider.Access);
+            Assert.Equal(2, altra.ExecuteScalar("SELECT IDCliente FROM TInterventi", "", null, CommandType.Text));
+            Assert.Equal(0, Convert.ToInt32(altra.ExecuteScalar("SELECT Count(*) FROM TSync", "", null, CommandType.Text)));
         }
 
         [Fact]

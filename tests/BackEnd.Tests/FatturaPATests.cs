@@ -109,6 +109,25 @@ namespace BackEnd.Tests
             Assert.Equal(1, FatturaPACtrl.isAbilitatoFE(false));
         }
 
+        [Fact]
+        public void CodaTabSyncStart_ConCrediti_RegistraUnaVoltaLEsitoDelleFattureInviate()
+        {
+            Database();
+            Ricevuta(7, 11);
+            Ricevuta(8, 12);
+            Servizi.FatturaElettronica.ImpostaCrediti(conto, "utente", "pw", 3);
+            new FatturaPASync().CodaTabSyncStart();
+            File.WriteAllText(Inviata("IT12345678903_00011.xml.notifiche"), "3|Consegnata\n8|Scartata dal destinatario\n");
+            File.WriteAllText(Inviata("IT12345678903_00012.xml.notifiche"), "3|Consegnata\n");
+            Assert.Equal(1, FatturaPACtrl.isAbilitatoFE(false));
+
+            new FatturaPASync().CodaTabSyncStart();
+            Assert.Equal(1, StatoInvioPA(7));
+            Assert.Equal(2, StatoInvioPA(8));
+            Assert.Single(Posta("(7/7) esito aggiornato in Selrivik 1|esito dello SDI: 8|Descrizione SDI: Scartata dal destinatario"));
+            Assert.Single(Posta("(8/8) esito aggiornato in Selrivik 2|esito dello SDI: 3|Descrizione SDI: Consegnata"));
+        }
+
         static FatturaPA Fattura(params (decimal prezzo, int iva)[] righe) => new FatturaPA
         {
             IdRicevuta = 1, NumFattura = 3, numFatturaPA = 7, DataRicevuta = new DateTime(2024, 5, 6), idTipoPag = 1,
@@ -147,6 +166,13 @@ namespace BackEnd.Tests
                 "AliquotaIVA=22.00 ImponibileImporto=15.00 Imposta=3.30 EsigibilitaIVA=I",
             }, riepiloghi);
             Assert.Equal("59.30", Valori(xml, "ImportoTotaleDocumento").Single());
+        }
+
+        [Fact]
+        public void FatturaInvio_PagamentoDelTotaleDiTuttiIRiepiloghi()
+        {
+            Assert.Equal("86.00", Valori(Xml(Fattura((25m, 0), (61m, 22))), "ImportoPagamento").Single());
+            Assert.Equal("102.00", Valori(Xml(Fattura((100m, 0))), "ImportoPagamento").Single());
         }
 
         [Fact]

@@ -333,9 +333,9 @@ namespace BackEnd.Tests
             {
                 var filtro = Trova<cuFiltroClientiInattivi>(f, "cuFiltroClientiInattivi1");
                 Func<string> conteggio = () => Trova<Label>(filtro, "clientiFiltratiLabel").Text;
-                Assert.Equal("1 clienti inattivi da 15 Giorni", conteggio());
-                filtro.Giorni = 45;
-                Assert.Equal("3 clienti inattivi da 45 Giorni", conteggio());
+                Assert.Equal("2 clienti inattivi da 15 Giorni", conteggio());
+                filtro.Giorni = 30;
+                Assert.Equal("1 clienti inattivi da 30 Giorni", conteggio());
                 Trova<TextBox>(filtro, "inattivoDaGiorniTextBox").Text = "abc";
                 Assert.Equal("0 clienti inattivi da abc Giorni", conteggio());
                 Assert.Equal(new[] { "Ci manchi" }, Trova<ComboBox>(filtro, "testiSmsComboBox").Items.Cast<string>());

@@ -30,6 +30,18 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void SyncPlanning_TieneGliAccentiDellaNota()
+        {
+            using (var s = new ServiziAvviati(d => File.WriteAllText(Path.Combine(d, "prenotazioni.txt"), "ID=9\ndesNota=Si è spostata a lunedì\n")))
+            {
+                string exp = Processi.NuovaCartella();
+                Processi.Esegui("SyncPlanning.exe", exp, s.Url("web/prenotazioni"), exp);
+                Assert.Contains("|Si è spostata a lunedì|", File.ReadAllText(Path.Combine(exp, "export_p.txt")));
+                Assert.Contains(">Si è spostata a lunedì<", File.ReadAllText(Path.Combine(exp, "planning.xml")));
+            }
+        }
+
+        [Fact]
         public void SyncUsers_ScriveUnaRigaDiDiciottoColonnePerUtente()
         {
             using (var s = new ServiziAvviati(Records))

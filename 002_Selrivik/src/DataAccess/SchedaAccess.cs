@@ -185,7 +185,9 @@ From Tinterventi left join Tpagamenti on Tinterventi.IdIntervento = Tpagamenti.I
                 listaParam.Add(new DbParametro("@IdIntervento", obj.IdSchedaSelrivik));
 
 
-                return Db.Instance.HelperDb().ComandoNonQuery("Update TInterventi set IDCliente =@IDCliente, Data=@Data, DataUltimaModifica=@DataUltimaModifica WHERE IdIntervento=@IdIntervento", listaParam, System.Data.CommandType.Text);
+                int aggiornate = Db.Instance.HelperDb().ComandoNonQuery("Update TInterventi set IDCliente =@IDCliente, Data=@Data, DataUltimaModifica=@DataUltimaModifica WHERE IdIntervento=@IdIntervento", listaParam, System.Data.CommandType.Text);
+                Db.Instance.HelperDb().CommitTransaction();
+                return aggiornate;
 
             }
             catch (Exception)

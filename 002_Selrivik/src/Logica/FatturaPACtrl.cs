@@ -70,9 +70,11 @@ namespace Selrivik.Logica
                 {
                     FatturaPA singola = new FatturaPA();
                     int idRicevuta = (int)dt.Rows[i]["TRicevuteFisc.IdRicevuta"];
+                    i++;
+                    // One invoice per receipt: its detail lines come as more rows of the same receipt.
+                    if (listaFatture.Exists(f => f.IdRicevuta == idRicevuta)) continue;
                     FatturaPAAccess.DataRowToFattura(singola, dt, dr);
                     listaFatture.Add(singola);
-                    i++;
                 }
             }
             logger.Debug("FatturaPACtrl.GetAll", "Numero di fatture con esito di notifica in attesa degli ultimi 60 giorni: " + listaFatture.Count.ToString());
@@ -607,8 +609,6 @@ namespace Selrivik.Logica
                 default:
                     break;
             }
-            // The payment amount is taxable plus tax of the first summary block only.
-            dettaglioPagamento[0].ImportoPagamento = datiRiepilogo[0].ImponibileImporto + datiRiepilogo[0].Imposta;
 
             datiPagamento[0].DettaglioPagamento = dettaglioPagamento;
             #endregion
@@ -643,6 +643,8 @@ namespace Selrivik.Logica
                 datiGenerali.DatiGeneraliDocumento.ImportoTotaleDocumento = datiGenerali.DatiGeneraliDocumento.ImportoTotaleDocumento + bolloImporto;
             }
             datiGenerali.DatiGeneraliDocumento.ImportoTotaleDocumento = Math.Round(datiGenerali.DatiGeneraliDocumento.ImportoTotaleDocumento, 2);
+            // The payment is the document's total due.
+            dettaglioPagamento[0].ImportoPagamento = datiGenerali.DatiGeneraliDocumento.ImportoTotaleDocumento;
             #endregion
 
             #endregion

@@ -192,6 +192,8 @@ namespace Selrivik.Sync
                         }
                     }
                 }
+                // The outcomes of the invoices already sent.
+                FatturaPACtrl.NotificheStoricoFattura();
             }
             else
             {

@@ -85,9 +85,9 @@ namespace Selrivik.UI.ControlloUtente
                         // here as an out value.
                         dictStatisticheClienti = new ClienteCtrl().ClientiAttivita(null, null, out dataMinima);
                         // Keeps customers whose first activity is set (not DateTime.MinValue) and
-                        // whose days since last visit are at most giorni. For example, with 30, a
-                        // customer at 30 days is kept and one at 31 is dropped.
-                        listaClienti = dictStatisticheClienti.Values.Where(w => w.DataPrimaAttivita != DateTime.MinValue && !(w.GiorniUltimaVisita > giorni)).ToList();
+                        // whose last visit is more than giorni days ago. For example, with 30, a
+                        // customer at 31 days is kept and one at 30 is dropped.
+                        listaClienti = dictStatisticheClienti.Values.Where(w => w.DataPrimaAttivita != DateTime.MinValue && w.GiorniUltimaVisita > giorni).ToList();
                     }
                     clientiFiltratiLabel.Text = listaClienti.Count.ToString() + " clienti inattivi da " + inattivoDaGiorniTextBox.Text + " Giorni";
                 }
