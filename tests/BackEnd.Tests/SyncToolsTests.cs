@@ -56,16 +56,16 @@ namespace BackEnd.Tests
         }
 
         [Theory]
-        [InlineData("SyncPlanning.exe", "export_p.txt")]
-        [InlineData("SyncUsers.exe", "export_c.txt")]
-        public void ConUnSoloArgomentoNonScriveNulla(string exe, string export)
+        [InlineData("SyncPlanning.exe", "prenotazioni", "LinkXml: ")]
+        [InlineData("SyncUsers.exe", "utenti", "Inizio")]
+        public void ConUnSoloArgomentoRegistraLAvvioENonScriveAltro(string exe, string pagina, string registrato)
         {
             using (var s = new ServiziAvviati(Records))
             {
                 string exp = Processi.NuovaCartella();
-                Processi.Esegui(exe, exp, s.Url("web/" + (exe == "SyncUsers.exe" ? "utenti" : "prenotazioni")));
-                Assert.False(File.Exists(Path.Combine(exp, export)));
-                Assert.False(File.Exists(Path.Combine(exp, "planning.xml")));
+                Assert.Equal(0, Processi.Esegui(exe, exp, s.Url("web/" + pagina)));
+                Assert.Contains(registrato, File.ReadAllText(Path.Combine(exp, "LogSync.txt")));
+                Assert.All(Directory.GetFiles(exp), f => Assert.StartsWith("Log", Path.GetFileName(f))); // logs only, no export
             }
         }
     }
