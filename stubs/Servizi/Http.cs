@@ -45,6 +45,7 @@ namespace Servizi
             ctx.Response.StatusCode = stato;
             ctx.Response.ContentType = tipo;
             ctx.Response.ContentLength64 = b.Length;
+            ctx.Response.KeepAlive = false; // Mono's listener can lose a request sent on a reused connection
             ctx.Response.OutputStream.Write(b, 0, b.Length);
             ctx.Response.Close();
         }
