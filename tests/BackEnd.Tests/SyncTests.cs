@@ -106,6 +106,18 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void IncassiSync_EsportaGliIncassiDelGiornoConMigliaEDecimali()
+        {
+            Sql("INSERT INTO TTipoPag (Descrizione) VALUES ('Contanti')");
+            Sql("INSERT INTO TPagamenti (IdTipoPag, Data, Importo) VALUES (1, @p0, 1234.5)", DateTime.Today);
+
+            // VarieAccess.GetincassiGG sums with Jet's Format(..., '##,##0.00'), which VarieCtrl reads back with decimal.Parse
+            new IncassiSync().EsportaIncassiGG(null, null);
+
+            Assert.Equal(1234.5m, Gen<Gen.IncassiGG>("IncassiGG").Valori.Single().Importo);
+        }
+
+        [Fact]
         public void ProdottiSync_InviaEdEliminaIProdottiInCoda()
         {
             Prodotto("Crema");
