@@ -101,7 +101,7 @@ namespace DbManager
 
             foreach (IDataParameter par in dbCommand.Parameters)
             {
-                sqlComand = sqlComand.Replace(par.ParameterName, par.Value.ToString());
+                sqlComand = sqlComand.Replace(par.ParameterName, Convert.ToString(par.Value));
             }
 
             return sqlComand;
