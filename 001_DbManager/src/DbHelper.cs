@@ -99,7 +99,7 @@ namespace DbManager
 
             foreach (IDataParameter par in dbCommand.Parameters)
             {
-                sqlComand = sqlComand.Replace("@" + par.ParameterName, par.Value.ToString());
+                sqlComand = sqlComand.Replace("@" + par.ParameterName, Convert.ToString(par.Value));
             }
 
             return sqlComand;
@@ -120,9 +120,15 @@ namespace DbManager
             {
                 // Clearing the field sends later calls back to a fresh connection each time; with
                 // no transaction this does nothing.
+                IDbConnection conn = (transaction != null) ? transaction.Connection : null;
                 if (transaction != null)
                     transaction.Commit();
                 transaction = null;
+                if (conn != null)
+                {
+                    conn.Close();
+                    conn.Dispose();
+                }
             }
             catch (Exception ex)
             {
@@ -134,9 +140,15 @@ namespace DbManager
         {
             try
             {
+                IDbConnection conn = (transaction != null) ? transaction.Connection : null;
                 if (transaction != null)
                     transaction.Rollback();
                 transaction = null;
+                if (conn != null)
+                {
+                    conn.Close();
+                    conn.Dispose();
+                }
             }
             catch (Exception ex)
             {
@@ -230,7 +242,7 @@ namespace DbManager
             DbParametroLista paramCollection = new DbParametroLista();
             paramCollection.Add(param);
 
-            return ExecuteDataReader(commandText, paramCollection, commandType);
+            return ExecuteDataReader(commandText, connection, paramCollection, commandType);
         }
         /// <summary>
         /// Runs on the helper's shared connection opened in the constructor, not on a new one.
@@ -480,13 +492,10 @@ namespace DbManager
             }
             finally
             {
-                if (transaction == null)
+                if (conn != null)
                 {
-                    if (conn != null)
-                    {
-                        conn.Close();
-                        conn.Dispose();
-                    }
+                    conn.Close();
+                    conn.Dispose();
                 }
 
                 if (command != null)
@@ -536,13 +545,10 @@ namespace DbManager
             }
             finally
             {
-                if (transaction == null)
+                if (conn != null)
                 {
-                    if (conn != null)
-                    {
-                        conn.Close();
-                        conn.Dispose();
-                    }
+                    conn.Close();
+                    conn.Dispose();
                 }
 
                 if (command != null)
