@@ -208,7 +208,7 @@ namespace Brireno.BrirenoSmsPlus
         {
             // The row count is fixed. Adding a row needs the size raised, or the assignment throws
             // IndexOutOfRangeException.
-            g_sPrefixCountries = new String[244, 2];
+            g_sPrefixCountries = new String[245, 2];
             g_sPrefixCountries[0, 0] = "+1"; g_sPrefixCountries[0, 1] = "Northern Mariana Islands";
             g_sPrefixCountries[1, 0] = "+1"; g_sPrefixCountries[1, 1] = "United States Virgin Islands";
             g_sPrefixCountries[2, 0] = "+1"; g_sPrefixCountries[2, 1] = "United States of America";
@@ -238,7 +238,7 @@ namespace Brireno.BrirenoSmsPlus
             g_sPrefixCountries[26, 0] = "+216"; g_sPrefixCountries[26, 1] = "Tunisia";
             g_sPrefixCountries[27, 0] = "+218"; g_sPrefixCountries[27, 1] = "Libya";
             g_sPrefixCountries[28, 0] = "+220"; g_sPrefixCountries[28, 1] = "Gambia";
-            g_sPrefixCountries[29, 0] = "+1221"; g_sPrefixCountries[29, 1] = "Senegal";
+            g_sPrefixCountries[29, 0] = "+221"; g_sPrefixCountries[29, 1] = "Senegal";
             g_sPrefixCountries[30, 0] = "+222"; g_sPrefixCountries[30, 1] = "Mauritania";
             g_sPrefixCountries[31, 0] = "+223"; g_sPrefixCountries[31, 1] = "Mali";
             g_sPrefixCountries[32, 0] = "+224"; g_sPrefixCountries[32, 1] = "Guinea";
@@ -320,7 +320,7 @@ namespace Brireno.BrirenoSmsPlus
             g_sPrefixCountries[108, 0] = "+378"; g_sPrefixCountries[108, 1] = "San Marino";
             g_sPrefixCountries[109, 0] = "+380"; g_sPrefixCountries[109, 1] = "Ukraine";
             g_sPrefixCountries[110, 0] = "+381"; g_sPrefixCountries[110, 1] = "Serbia";
-            g_sPrefixCountries[110, 0] = "+382"; g_sPrefixCountries[110, 1] = "Montenegro";
+            g_sPrefixCountries[244, 0] = "+382"; g_sPrefixCountries[244, 1] = "Montenegro";
             g_sPrefixCountries[111, 0] = "+385"; g_sPrefixCountries[111, 1] = "Croatia";
             g_sPrefixCountries[112, 0] = "+386"; g_sPrefixCountries[112, 1] = "Slovenia";
             g_sPrefixCountries[113, 0] = "+387"; g_sPrefixCountries[113, 1] = "Bosnia and Herzegovina";
