@@ -34,6 +34,7 @@ namespace Brireno.BrirenoSmsPlus
             _MessageListToNotify = new ArrayList(MAX_DIM_ARRAY);
             _ListSender = new ArrayList(MAX_DIM_ARRAY_SENDER);
             _DefaultCountry = "+39";
+            _VapCode = "";
         }
 
         public string UserName
@@ -402,11 +403,12 @@ namespace Brireno.BrirenoSmsPlus
 
                 myUrl = myUrl + "&SENDDATA=";
                 // Invio sms
+                int nCid = 0;
                 IEnumerator myEnumerator = _MessageListToSend.GetEnumerator();
                 while (myEnumerator.MoveNext())
                 {
                     smsOut = (BrirenoMessaggio)myEnumerator.Current;
-                    myUrl = myUrl + smsOut.cid.ToString().Trim() + BrirenoConstant.SeparatorBlock;
+                    myUrl = myUrl + (nCid++).ToString().Trim() + BrirenoConstant.SeparatorBlock;
                     myUrl = myUrl + BrirenoUtility.UrlEncode(smsOut.mittente) + BrirenoConstant.SeparatorBlock;
 
                     IEnumerator myMsdnEnumerator = smsOut.listaDestinatari.GetEnumerator();
@@ -468,6 +470,8 @@ namespace Brireno.BrirenoSmsPlus
             while (msdnIEnumerator.MoveNext())
             {
                 msdn = (BrirenoMsdn)msdnIEnumerator.Current;
+                if (msdn.status != BrirenoMsdnStatus.MSDN_INLIST)
+                    continue;
 
                 if (PhoneGsmKO.IndexOf(msdn.gsm) == -1)
                     msdn.status = BrirenoMsdnStatus.MSDN_SENT;
