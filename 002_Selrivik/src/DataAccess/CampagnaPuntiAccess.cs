@@ -23,7 +23,7 @@ namespace Selrivik.DataAccess
         parametri.Add(new DbParametro("@ID", id));
         string select = @"
                     Select * FROM TCampPunti LEFT JOIN TCampPuntiPremi ON TCampPunti.IdCampagna = TCampPuntiPremi.IdCampagna
-                    where IdCampagna = @ID
+                    where TCampPunti.IdCampagna = @ID
                     ";
         // The join yields two IdCampagna columns, so the provider qualifies them with the table
         // name; the renames below give callers fixed CP_/CPP_ names that the DataRowTo methods
@@ -33,8 +33,8 @@ namespace Selrivik.DataAccess
         // A rename throws if the provider names a column differently; the catch then logs it and
         // the method returns null instead of a table.
         dt.Columns["TCampPunti.IdCampagna"].ColumnName = "CP_IdCampagna";
-        dt.Columns["TCampPuntiPremi.IdPremio"].ColumnName = "CPP_IdPremio";
-        dt.Columns["TCampPuntiPremi.Premio"].ColumnName = "CPP_Premio";
+        dt.Columns["IdPremio"].ColumnName = "CPP_IdPremio";
+        dt.Columns["Premio"].ColumnName = "CPP_Premio";
         dt.Columns["TCampPuntiPremi.IdCampagna"].ColumnName = "CPP_IdCampagna";
 
         return dt;
@@ -64,7 +64,7 @@ namespace Selrivik.DataAccess
         // campaign with no rewards still returns one row with null reward columns.
         DataTable dt = Db.Instance.HelperDb().ExecuteDataTable(select, "campagnaPremiePunti", parametri, CommandType.Text);
         dt.Columns["TCampPunti.IdCampagna"].ColumnName = "CP_IdCampagna";
-        // Only IdPremio and Premio are renamed here by their bare names, unlike GetById, so this
+        // Only IdPremio and Premio are renamed here by their bare names, as in GetById, so this
         // relies on the provider leaving those two columns unqualified.
         dt.Columns["IdPremio"].ColumnName = "CPP_IdPremio";
         dt.Columns["Premio"].ColumnName = "CPP_Premio";
