@@ -169,7 +169,7 @@ namespace Selrivik.DataAccess
         parametri.Add(new DbParametro { Nome = "@ConsensoFotoTrattamento", Valore = ConsensoFotoTrattamento, Tipo = System.Data.DbType.Boolean });
         // Stamps the modification time without milliseconds, so GetClientiByDataModifica picks up
         // consent changes made since a given moment.
-        parametri.Add(new DbParametro { Nome = "@DataUltimaModifica", Valore = (Db.SetParamDate(DateTime.Now, true)), Tipo = System.Data.DbType.Date });
+        parametri.Add(new DbParametro { Nome = "@DataUltimaModifica", Valore = (Db.SetParamDate(DateTime.Now, true)), Tipo = System.Data.DbType.DateTime });
         parametri.Add(new DbParametro("@ID", idCliente));
         int numero = Db.Instance.HelperDb().ComandoNonQuery(@"Update TClienti set Privacy =@Privacy, ConsensoPromozioni=@ConsensoPromozioni , ConsensoPromozioniTerzi=@ConsensoPromozioniTerzi, ConsensoFotoTrattamento=@ConsensoFotoTrattamento, DataUltimaModifica=@DataUltimaModifica  where idCliente=@ID", parametri, CommandType.Text);
         return numero;
