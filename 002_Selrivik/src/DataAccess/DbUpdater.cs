@@ -48,8 +48,8 @@ namespace Selrivik.DataAccess
 			TabellaInterventiSchede();
 			TabellaTRegimeFiscale();
 
-			// The key check runs on a background task, so ControllaDb returns before it finishes.
-			// Its exceptions are only logged here and never reach the caller.
+			// The key check runs on a task that ControllaDb waits for, so the shared connection
+			// is free when it returns. Its exceptions are only logged here and never reach the caller.
 			Task.Factory.StartNew(() => {
 				try
 				{
@@ -59,7 +59,7 @@ namespace Selrivik.DataAccess
 				{
 					DbUpdater.logger.Error(ex, "ControllaDb");
 				}
-			});
+			}).Wait();
 		}
 
 		private void CorrezioneDettAppuntamentiDuplicati()
