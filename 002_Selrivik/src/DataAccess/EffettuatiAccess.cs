@@ -271,9 +271,9 @@ namespace Selrivik.DataAccess
                 // excluded, unlike GetByDateMod.
                 if (da != null && da.Value != DateTime.MinValue)
                 {
-                    // Both bounds are cut to midnight. For example, a = 10 March 15:30 becomes 10
-                    // March 00:00, so "data <= @a" only keeps rows of that day whose stored time
-                    // is exactly midnight.
+                    // Both bounds are cut to midnight, and the upper one moves to the next day. For
+                    // example, a = 10 March 15:30 becomes 11 March 00:00, so "data < @a" keeps
+                    // every row of 10 March.
                     dbpl.Add(new DbParametro("@da", da.Value.Date, DbType.DateTime));
                     if (!string.IsNullOrWhiteSpace(where))
                     {
@@ -283,12 +283,12 @@ namespace Selrivik.DataAccess
                 }
                 if (a != null && a.Value != DateTime.MinValue)
                 {
-                    dbpl.Add(new DbParametro("@a", a.Value.Date, DbType.DateTime));
+                    dbpl.Add(new DbParametro("@a", a.Value.Date.AddDays(1), DbType.DateTime));
                     if (!string.IsNullOrWhiteSpace(where))
                     {
                         where += " and ";
                     }
-                    where += " TEffettuati.data <= @a";
+                    where += " TEffettuati.data < @a";
                 }
                 if (!string.IsNullOrEmpty(where))
                 {
