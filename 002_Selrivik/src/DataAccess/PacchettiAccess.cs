@@ -425,15 +425,16 @@ namespace Selrivik.DataAccess
                 {
                     if (paramCollection == null) { paramCollection = new DbParametroLista(); }
                     paramCollection.Add(new DbParametro("@dataMin", dataMinima.Value.Date, DbType.Date));
-                    // The maximum date is taken with .Value and no check. A set minimum with a
-                    // null maximum throws InvalidOperationException, and the catch then rethrows
-                    // it.
-                    paramCollection.Add(new DbParametro("@dataMax", dataMassima.Value.Date, DbType.Date));
+                    // The maximum date is optional. With no maximum, only the lower bound is
+                    // applied.
+                    if (dataMassima.HasValue) { paramCollection.Add(new DbParametro("@dataMax", dataMassima.Value.Date, DbType.Date)); }
                     // The filters are joined with " and " only when a previous filter exists, so
                     // there is never a leading "and".
                     if (!string.IsNullOrEmpty(where)) { where += " and "; }
-                    where += @"
+                    where += dataMassima.HasValue ? @"
                         TPreventivi.Data>=@dataMin and TPreventivi.Data<=@dataMax
+                    " : @"
+                        TPreventivi.Data>=@dataMin
                     ";
                 }
 
