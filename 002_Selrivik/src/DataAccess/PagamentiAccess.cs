@@ -156,9 +156,9 @@ namespace Selrivik.DataAccess
                 if (idPagDaEscludere > 0)
                 {
                     paramCollection.Add(new DbParametro("@IDTIPOPAG", idPagDaEscludere));
-                    // Rows with a NULL IdTipoPag fail the <> test in SQL and are left out of the
-                    // sum as well.
-                    sql += " and IdTipoPag<>@IDTIPOPAG";
+                    // Rows with a NULL IdTipoPag fail the <> test in SQL, so they are kept in the
+                    // sum by an explicit IS NULL test.
+                    sql += " and (IdTipoPag<>@IDTIPOPAG or IdTipoPag is null)";
                 }
 
                 Object result = Db.Instance.HelperDb().ExecuteScalar(sql, "tpag", paramCollection, CommandType.Text);
