@@ -305,13 +305,14 @@ namespace Selrivik.DataAccess
                 parList.Add(new DbParametro("@Tipo", sync.Tipo));
                 string condExclude = "";
                 parList.Add(new DbParametro("@Azione", SetParam(sync.Azione)));
+                parList.Add(new DbParametro("@Azione2", SetParam(sync.Azione)));
                 parList.Add(new DbParametro("@idOggetto", sync.idOggetto));
                 parList.Add(new DbParametro("@Valore", SetParam(sync.Valore)));
+                parList.Add(new DbParametro("@Valore2", SetParam(sync.Valore)));
 
-                // @Azione and @Valore each appear twice in the SQL but are added only once. With
-                // positional OLE DB binding the placeholder and parameter counts differ, so this
-                // query depends on how the helper binds parameters.
-                DataTable dt = Db.Instance.HelperDb().ExecuteDataTable(@"Select * from TSync where Tipo=@Tipo  and (@Azione IS NULL OR Azione IS NULL OR Azione = @Azione)  and idOggetto=@idOggetto  and (@Valore IS NULL OR Valore IS NULL OR Valore = @Valore) " + condExclude + " order by DataModifica Asc", "objSync", parList, CommandType.Text);
+                // Azione and Valore are each passed twice, once per placeholder, in the same order
+                // as the placeholders in the SQL, so positional OLE DB binding matches.
+                DataTable dt = Db.Instance.HelperDb().ExecuteDataTable(@"Select * from TSync where Tipo=@Tipo  and (@Azione IS NULL OR Azione IS NULL OR Azione = @Azione2)  and idOggetto=@idOggetto  and (@Valore IS NULL OR Valore IS NULL OR Valore = @Valore2) " + condExclude + " order by DataModifica Asc", "objSync", parList, CommandType.Text);
                 return dt;
             }
             catch (OleDbException oleEx)
