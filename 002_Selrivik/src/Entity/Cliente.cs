@@ -88,10 +88,11 @@ namespace Selrivik.Entity
                 if (Directory.Exists(dir))
                 {
                     string[] files;
-                    // The pattern is the id followed by any characters, so id 12 also matches
-                    // files named 120.jpg or 12_old.png; the first match in whatever order the
-                    // file system returns is used.
-                    files = Directory.GetFiles(dir, this.id+"*");
+                    // Only files named with the id plus an extension match, e.g. 12.jpg; when
+                    // several do, the first in name order is used.
+                    files = Directory.GetFiles(dir, this.id + ".*")
+                        .Where(f => Path.GetFileNameWithoutExtension(f) == this.id.ToString())
+                        .OrderBy(f => f, StringComparer.OrdinalIgnoreCase).ToArray();
 
                     if (files.Count()>0)
                         return Path.Combine(dir, files[0]);
