@@ -247,13 +247,14 @@ namespace Selrivik.Logica
 
         #region statistiche Clienti
         /// <summary>
-        /// After the first successful run, the cached result is returned as is and startDate and
-        /// endDate are ignored; lastUpdateStatCache is only written here and is not checked on the
-        /// way in.
+        /// The cached result is returned only for the same startDate and endDate, and only when
+        /// endDate is set and earlier than lastUpdateStatCache; otherwise it is rebuilt.
         /// </summary>
         public Dictionary<int, StatisticaCliente> ClientiAttivita(DateTime? startDate, DateTime? endDate,out DateTime DataMinima)
         {
-            if (statClientiCache != null && statClientiCache.Count > 0)
+            if (statClientiCache != null && statClientiCache.Count > 0
+                && startDate == startDateCache && endDate == endDateCache
+                && endDate.HasValue && endDate.Value < lastUpdateStatCache)
             {
                 DataMinima = DataMinimaCache;
                 return statClientiCache; 
@@ -500,6 +501,8 @@ namespace Selrivik.Logica
                 //cache statistiche
                 statClientiCache = statCli;
                 DataMinimaCache = DataMinima;
+                startDateCache = startDate;
+                endDateCache = endDate;
                 lastUpdateStatCache = DateTime.Now;
 
                 return statCli;
@@ -519,6 +522,8 @@ namespace Selrivik.Logica
         private static Dictionary<int, Selrivik.Entity.StatisticaCliente> statClientiCache;
         private static DateTime DataMinimaCache;
         private static DateTime lastUpdateStatCache;
+        private static DateTime? startDateCache;
+        private static DateTime? endDateCache;
         #endregion
 
         #region Logger
