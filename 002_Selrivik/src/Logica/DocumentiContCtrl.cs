@@ -48,8 +48,11 @@ namespace Selrivik.Logica
 
                     if (!mapRicevute.ContainsKey(idRicevuta))
                     {
-                        mapRicevute.Add(idRicevuta, DataRowToRicevuta(dr));
-                        lstRicevute.Add(mapRicevute[idRicevuta]);
+                        DocumentoContabile nuovaRic = DataRowToRicevuta(dr);
+                        if (nuovaRic == null)
+                            continue;
+                        mapRicevute.Add(idRicevuta, nuovaRic);
+                        lstRicevute.Add(nuovaRic);
                     }
                     DocumentoContabile ric = mapRicevute[idRicevuta];
 
@@ -63,11 +66,12 @@ namespace Selrivik.Logica
 
                     DocumentoContabileDettaglio ricdet = new DocumentoContabileDettaglio();
                     // The returned detail may be null when the row has no detail id, and it is
-                    // added anyway.
+                    // then not added.
                     ricdet = DataRowToRicevutaDettaglio(ric, dr);
                     if (ric.Dettagli == null)
                         ric.Dettagli = new List<DocumentoContabileDettaglio>();
-                    ric.Dettagli.Add(ricdet);
+                    if (ricdet != null)
+                        ric.Dettagli.Add(ricdet);
                 }
             }
 
