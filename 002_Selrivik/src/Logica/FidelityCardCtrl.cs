@@ -60,8 +60,8 @@ namespace Selrivik.Logica
         /// <param name="cliente">cliente di cui voglio la carta fidelity</param>
         public static void ImpostaMovimentiFidelity(Cliente cliente)
         {
-            // Every exception is logged and swallowed, so the client may be left with credit
-            // values that are only partly computed.
+            // Every exception is logged and rethrown, so the caller knows the credit values
+            // may be only partly computed.
             try
             {
                 var dtIncassi = Adapter.GetFidelityCardIncassi(cliente.id);
@@ -173,6 +173,7 @@ namespace Selrivik.Logica
             catch(Exception exc)
             {
                 logger.Error(exc,"ImpostaMovimentiFidelity");
+                throw;
             }
         }
     }
