@@ -199,14 +199,18 @@ namespace Selrivik.Logica
                 lstparam.Add(new DbParametro() { Nome = "idCliente", Valore = obj.idCliente, Tipo = DbType.Int32 });
                 lstparam.Add(new DbParametro() { Nome = "idTrattamento", Valore = obj.idTrattamento, Tipo = DbType.Int32 });
 
-                // The new id is looked up again by appointment, client and treatment, and is set
-                // only when exactly one row matches; with zero or several matches obj.id keeps its
-                // old value, but the export still runs.
+                // The new id is looked up again by appointment, client and treatment; when several
+                // rows match, the highest id is taken; with no match obj.id keeps its old value,
+                // but the export still runs.
                 DataTable dtobi = Adapter.GetByWhere(lstparam, " idDettAppuntamento = @idDettAppuntamento and  idCliente=@idCliente and idTrattamento =@idTrattamento ");
 
-                if (dtobi != null && dtobi.Rows.Count == 1)
+                if (dtobi != null && dtobi.Rows.Count > 0)
                 {
-                    obj.id = (int)dtobi.Rows[0]["IdObiettivo"];
+                    foreach (DataRow dr in dtobi.Rows)
+                    {
+                        if ((int)dr["IdObiettivo"] > obj.id)
+                            obj.id = (int)dr["IdObiettivo"];
+                    }
                 }
 
             }
