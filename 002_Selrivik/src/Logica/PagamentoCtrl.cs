@@ -80,7 +80,7 @@ namespace Selrivik.Logica
         }
 
         /// <summary>
-        /// compresiOmaggi is not read here; the complimentary payment type id is passed when it is
+        /// When compresiOmaggi is false the complimentary payment type id is passed when it is
         /// known, otherwise 0.
         /// </summary>
         public static decimal GetTotaleInData(Cliente cliente, DateTime daData, DateTime aData, bool compresiOmaggi)
@@ -89,7 +89,7 @@ namespace Selrivik.Logica
             var tipoPagOmaggio = VarieCtrl.TipoPagamentoOmaggio;
             // An id of 0 or below means no complimentary payment type is set up, so 0 goes to the
             // query in its place.
-            if (tipoPagOmaggio.id > 0)
+            if (!compresiOmaggi && tipoPagOmaggio.id > 0)
             {
                 totaleInData = Adapter.GetTotalePagamentiInData(cliente.id, daData, aData, tipoPagOmaggio.id);
             }
