@@ -97,7 +97,7 @@ namespace Selrivik.Logica
         #region private
 
         /// <summary>
-        /// Returns -1 when the update throws, so callers cannot tell a failure from "no row
+        /// Logs and rethrows when the update throws, so callers can tell a failure from "no row
         /// updated".
         /// </summary>
         private int ModificaInLocale(serviceGen.Scheda obj)
@@ -112,6 +112,7 @@ namespace Selrivik.Logica
             catch (Exception ex)
             {
                 logger.Error(ex, "ModificaInLocale");
+                throw;
             }
 
             return result;
