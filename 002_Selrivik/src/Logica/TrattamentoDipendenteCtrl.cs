@@ -152,8 +152,8 @@ namespace Selrivik.Logica
         }
         /// <summary>
         /// Loads the treatment into cacheTrattamenti and links its category when that category is
-        /// cached. It then returns the association cached under the id, so the association cache
-        /// must already be filled by GetAll or GetAllSync, or the lookup throws.
+        /// cached. It then returns the association cached under the id, or null when none is cached,
+        /// so the association cache should already be filled by GetAll or GetAllSync.
         /// </summary>
         public static Selrivik.vcalendarService.TrattamentoDipendente GetById(int idTrattamento)
 		{
@@ -174,7 +174,7 @@ namespace Selrivik.Logica
 					Cache.cacheTrattamenti.Add(idTrattamento, tratt);
 				}
 
-				return Cache.cacheTrattamentiDipendente[idTrattamento];
+				return Cache.cacheTrattamentiDipendente.ContainsKey(idTrattamento) ? Cache.cacheTrattamentiDipendente[idTrattamento] : null;
 			}
 
 			id = (int)dt.Rows[0]["IdTrattamento"];
@@ -201,7 +201,7 @@ namespace Selrivik.Logica
 				trattamento.Categoria = Cache.cacheCatTrattamenti[trattamento.idCategoria];
 			}
 
-			return Cache.cacheTrattamentiDipendente[id];
+			return Cache.cacheTrattamentiDipendente.ContainsKey(id) ? Cache.cacheTrattamentiDipendente[id] : null;
 		}
 
 		/// <summary>
