@@ -36,9 +36,11 @@ namespace Selrivik.Logica
             get { return nomeDir; }
         }
 
+        private bool syncOff;
+
         public bool isSyncOff
         {
-            get { return isSyncOff; }
+            get { return syncOff; }
         }
 
         public int AttesaParam { get; set; }
