@@ -316,9 +316,9 @@ namespace Selrivik.Logica
             // cliente must not be null, since its id is read in both branches.
             TipoPagamento tOmaggio = VarieCtrl.TipoPagamentoOmaggio;
             decimal ret = 0;
-            // A gift payment type with a positive id is passed so the query can leave it out. For
-            // example, id 4 passes 4, while id 0 or less passes 0.
-            if (tOmaggio.id > 0)
+            // When gifts are excluded, a gift payment type with a positive id is passed so the query
+            // can leave it out. For example, id 4 passes 4, while id 0 or less, or gifts included, passes 0.
+            if (!includiOmaggi && tOmaggio.id > 0)
                 ret = Adapter.GetTotaleVersatoInData(cliente.id, daData, aData, tOmaggio.id);
             else
                 ret = Adapter.GetTotaleVersatoInData(cliente.id, daData, aData, 0);
