@@ -336,7 +336,7 @@ namespace Selrivik.Sync
             {
                 // if the remote file was found, download it
                 using (Stream inputStream = response.GetResponseStream())
-                using (Stream outputStream = File.OpenWrite(fileName))
+                using (Stream outputStream = File.Create(fileName))
                 {
                     // Copies in 4 KB blocks until Read returns 0; the final write of zero bytes
                     // adds nothing.
