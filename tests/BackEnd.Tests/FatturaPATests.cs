@@ -97,7 +97,7 @@ namespace BackEnd.Tests
             new FatturaPASync().CodaTabSyncStart();
             Assert.False(File.Exists(Inviata("IT12345678903_00008.xml")));
             Assert.Equal(-5, StatoInvioPA(5));
-            Assert.Empty(TabSyncCtrl.GetByTipo("Fatture"));
+            Assert.Equal(5, Assert.Single(TabSyncCtrl.GetByTipo("Fatture")).idOggetto);
             Assert.Single(Posta("Esito invio: 6 Crediti esauriti: servizio bloccato<br>IdRicevuta: 5,"));
 
             Database("00000000001");

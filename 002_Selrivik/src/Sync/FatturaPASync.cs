@@ -67,13 +67,13 @@ namespace Selrivik.Sync
                         if (t.Azione == "INVIO")
                         {
                             fatturaInviare = InviaFatturaElettronicaPA(t.idOggetto);
-                            // A null result or the vendor's placeholder e-mail or VAT code ends
-                            // the whole run with return, not continue: later queue entries are not
-                            // processed and this entry is not deleted from TabSync, so it is
-                            // picked up again next time.
+                            // A null result or the vendor's placeholder e-mail or VAT code skips
+                            // this entry with continue: later queue entries are still processed
+                            // and this entry is not deleted from TabSync, so it is picked up
+                            // again next time.
                             if (fatturaInviare == null || fatturaInviare.FatturaElettronicaHeader.CedentePrestatore.Contatti.Email == "info@vendor.example" || fatturaInviare.FatturaElettronicaHeader.CedentePrestatore.DatiAnagrafici.IdFiscaleIVA.IdCodice == "00000000001")
                             {
-                                return;
+                                continue;
                             }
 
                             else
@@ -133,6 +133,7 @@ namespace Selrivik.Sync
                                     logger.Error("Errore nella gestione stream della fattura elettronica " + fatturaInviare.FatturaElettronicaHeader.DatiTrasmissione.ProgressivoInvio, ex, true);
                                 }
 
+                                bool eliminaDaTSync = false;
                                 try
                                 {
                                     FatturaPACtrl fatturaPACtrl = new Selrivik.Logica.FatturaPACtrl();
@@ -140,6 +141,7 @@ namespace Selrivik.Sync
                                     // The result comes from the static method; the FatturaPACtrl
                                     // instance created above is not used for it.
                                     esitoInvio = FatturaPACtrl.InvioFatturaPAMySond(fatturaInviare, fatturaDaScaricare);
+                                    eliminaDaTSync = esitoInvio.esito == 0 || esitoInvio.esito == 99 || esitoInvio.esito == 1 || esitoInvio.esito == 111;
                                     fatturaDaScaricare.esiti = new EsitoInvioMySondPA();
                                     fatturaDaScaricare.esiti.esitoInvioMySond = esitoInvio.esito;
                                     // Codes 1 and 111 mean the invoice data was rejected: an
@@ -182,11 +184,15 @@ namespace Selrivik.Sync
                                 }
                                 
                                 
-                                // The entry is deleted whatever the outcome, including failed
-                                // serialization, rejection, unknown codes or an exception during
-                                // the send; only the early return above keeps it in the queue.
-                                logger.Debug("FatturaPASync.CodaTabSyncStart", "Fattura (" + t.id + ") provvedo ad eliminarla da TSync");
-                                TabSyncCtrl.Delete(t.id);
+                                // The entry is deleted once the send is accepted or rejected,
+                                // including after failed serialization; a blocked platform (6),
+                                // unknown codes, an exception during the send and the check above
+                                // keep it in the queue.
+                                if (eliminaDaTSync)
+                                {
+                                    logger.Debug("FatturaPASync.CodaTabSyncStart", "Fattura (" + t.id + ") provvedo ad eliminarla da TSync");
+                                    TabSyncCtrl.Delete(t.id);
+                                }
                                 
                             }
                         }
