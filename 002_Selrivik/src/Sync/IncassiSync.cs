@@ -180,24 +180,23 @@ namespace Selrivik.Sync
                 }
             }
             // The cursor moves forward even when single exports fail. Those rows are not lost,
-            // because each failure was added to the queue table above.
-            tsync.DataModifica = now;
-            TabSyncCtrl.SetOrModUniqueSync(tsync);
+            // because each failure was added to the queue table above. After a bulk export, only
+            // EsportaVBTutte moves the cursor, once the server accepts the batch.
+            if (tsync.DataModifica != Db.ACCESS_MIN_DATE)
+            {
+                tsync.DataModifica = now;
+                TabSyncCtrl.SetOrModUniqueSync(tsync);
+            }
 
             logger.Debug("data ultima Modifica per tab sync " + tsync.DataModifica, "EsportaVBTabSync");
 
             // prendi le sync dal db
             List<Entity.TabSync> listaTSync = TabSyncCtrl.GetByTipo(tipoTSync);
             // Drains the queue table for this type. Rows whose Azione is "Aggiornamento" are
-            // cursor rows and are skipped. Queued rows with a null Valore are deleted without
-            // being sent; all others are retried.
+            // cursor rows and are skipped. All other queued rows are retried.
             foreach (Entity.TabSync row in listaTSync)
             {
-                if (row.Azione != "Aggiornamento" && row.Valore == null)
-                {
-                    TabSyncCtrl.Delete(row.id);
-                }
-                else if (row.Azione != "Aggiornamento")
+                if (row.Azione != "Aggiornamento")
                 {
                     VBTSyncToWeb(row.id, row.idOggetto, row.NomeOggetto, row.Azione, row.Valore);
                 }
@@ -324,9 +323,9 @@ namespace Selrivik.Sync
                 {
                     Entity.VenditaBanco obj = VenditaBancoCtrl.GetById(id);
 
-                    // The sale no longer exists locally, so its queue row is removed and nothing
-                    // is sent.
-                    if (obj == null)
+                    // For an add or change of a sale that no longer exists locally, the queue row
+                    // is removed and nothing is sent.
+                    if (obj == null && azione != "CANC")
                     {
                         TabSyncCtrl.Delete(idSync);
                     }
@@ -562,23 +561,22 @@ namespace Selrivik.Sync
                 }
             }
             // The cursor advances even after single failures, because those failures were queued
-            // above.
-            tsync.DataModifica = now;
-            TabSyncCtrl.SetOrModUniqueSync(tsync);
+            // above. After a bulk export, only EsportaPagamentiTutti moves it, once the server
+            // accepts the batch.
+            if (tsync.DataModifica != Db.ACCESS_MIN_DATE)
+            {
+                tsync.DataModifica = now;
+                TabSyncCtrl.SetOrModUniqueSync(tsync);
+            }
 
             logger.Debug("data ultima Modifica per tab sync " + now, "EsportaPagamentiTabSync");
 
             // prendi le sync dal db
             List<Entity.TabSync> listaTSync = TabSyncCtrl.GetByTipo(tipoTSync);
-            // Same queue rules as for sales: cursor rows are skipped, rows with a null Valore are
-            // deleted, and the rest are retried.
+            // Same queue rules as for sales: cursor rows are skipped and the rest are retried.
             foreach (Entity.TabSync row in listaTSync)
             {
-                if (row.Azione != "Aggiornamento" && row.Valore == null)
-                {
-                    TabSyncCtrl.Delete(row.id);
-                }
-                else if (row.Azione != "Aggiornamento")
+                if (row.Azione != "Aggiornamento")
                 {
                     PagamentiTSyncToWeb(row.id, row.idOggetto, row.NomeOggetto, row.Azione, row.Valore);
                 }
@@ -889,9 +887,13 @@ namespace Selrivik.Sync
                     }
                 }
             }
-            // The cursor advances regardless of single failures, which are queued above.
-            tsync.DataModifica = now;
-            TabSyncCtrl.SetOrModUniqueSync(tsync);
+            // The cursor advances regardless of single failures, which are queued above. After a
+            // bulk export, only EsportaEffettuatiTutti moves it, once the server accepts the batch.
+            if (tsync.DataModifica != Db.ACCESS_MIN_DATE)
+            {
+                tsync.DataModifica = now;
+                TabSyncCtrl.SetOrModUniqueSync(tsync);
+            }
 
             logger.Debug("data ultima Modifica per tab sync " + now, "EsportaEffettuatiTabSync");
 
@@ -899,11 +901,7 @@ namespace Selrivik.Sync
             List<Entity.TabSync> listaTSync = TabSyncCtrl.GetByTipo(tipoTSync);
             foreach (Entity.TabSync row in listaTSync)
             {
-                if (row.Azione != "Aggiornamento" && row.Valore == null)
-                {
-                    TabSyncCtrl.Delete(row.id);
-                }
-                else if (row.Azione != "Aggiornamento")
+                if (row.Azione != "Aggiornamento")
                 {
                     EffettuatiTSyncToWeb(row.id, row.idOggetto, row.NomeOggetto, row.Azione, row.Valore);
                 }
