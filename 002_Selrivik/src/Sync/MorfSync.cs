@@ -107,8 +107,14 @@ namespace Selrivik.Sync
             else
             {
                 // With an intervention id, the card is looked up locally first. A missing card
-                // there would fail on .id before any export is attempted.
-                idMorfologica = SchedaMorfologicaCtrl.GetByIdIntervento(idOggetto).id;
+                // there is treated like a card missing locally, so the queue row is removed.
+                Selrivik.Entity.SchedaMorfologica schedaLocale = SchedaMorfologicaCtrl.GetByIdIntervento(idOggetto);
+                if (schedaLocale == null)
+                {
+                    logger.Error("scheda morfologica null per idIntervento: " + idOggetto);
+                    return true;
+                }
+                idMorfologica = schedaLocale.id;
             }
   
             logger.Debug("esporta idmorfologica:" + idMorfologica);
@@ -192,8 +198,13 @@ namespace Selrivik.Sync
                 Selrivik.Entity.SchedaMorfologica schedaMorfologica = SchedaMorfologicaCtrl.GetByIdIntervento(idScheda);
                 serviceGenClient = new ServiceGenClient();
                 Selrivik.serviceGen.RispostaMsg risposta;
-                // If no local card exists for the intervention, schedaMorfologica is null and this
-                // line throws before any web call.
+                // If no local card exists for the intervention, there is nothing to send and the
+                // queue row is removed without any web call.
+                if (schedaMorfologica == null)
+                {
+                    logger.Error("scheda morfologica null per idIntervento: " + idScheda);
+                    return true;
+                }
                 serviceGenClient.SetFlagVisualizzaWeb(Selrivik.DataAccess.Cache.Azienda.GetCodice(), schedaMorfologica.IsVisualizza, idScheda,out risposta);
                 if(!risposta.Ok)
                     logger.Warn("Morfologica con idScheda(idIntervento) " + idScheda + " non uplodata con flagVisualizza" + risposta.Description + " " + risposta.ErrorStatus + " " + risposta.ErrorMsg);
