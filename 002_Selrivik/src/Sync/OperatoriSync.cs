@@ -317,8 +317,11 @@ namespace Selrivik.Sync
                 {
                     // Scales the image to fit within 1024 by 768 before upload, which keeps the
                     // message size down.
-                    var newImage = utility.ScaleImage(System.Drawing.Image.FromFile(opertCli.PathFoto), 1024, 768);
-                    imageBytes = utility.imageToByteArray(newImage);
+                    using (var origImage = System.Drawing.Image.FromFile(opertCli.PathFoto))
+                    using (var newImage = utility.ScaleImage(origImage, 1024, 768))
+                    {
+                        imageBytes = utility.imageToByteArray(newImage);
+                    }
                     webServCli = new VcalendarServiceClient();
                     RispostaMsg resp;
                     if (!webServCli.UploadFotoOperatore(Cache.vCalendarCtrl.NomeDirectory, idOggetto, imageBytes, out resp))
@@ -469,7 +472,10 @@ namespace Selrivik.Sync
             }
             finally
             {
-                webServCli.Close();
+                if (webServCli.State == System.ServiceModel.CommunicationState.Faulted)
+                    webServCli.Abort();
+                else
+                    webServCli.Close();
             }
         }
         #endregion
