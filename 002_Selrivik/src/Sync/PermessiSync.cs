@@ -35,6 +35,11 @@ namespace Selrivik.Sync
         /// </summary>
         Selrivik.Entity.TabSync tSynUni;
 
+        /// <summary>
+        /// Set by EsportaTutti: true only when the service saved every record of the full export.
+        /// </summary>
+        private bool esportaTuttiOk;
+
         private Logger logger = Logger.GetLog(
           System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name);
 
@@ -66,14 +71,19 @@ namespace Selrivik.Sync
                 DateTime dtModAttuale = DateTime.Now;
                 // If the marker still holds the minimum date, no sync has run yet and every
                 // permission is exported with reset before the queued changes are handled.
+                bool primaSyncOk = true;
                 if (this.tSynUni.DataModifica == DataAccess.Db.ACCESS_MIN_DATE)
                 {
                     EsportaTutti();
+                    primaSyncOk = this.esportaTuttiOk;
                 }
-                // The marker date is stored even when the full export failed, because EsportaTutti
-                // swallows its own exceptions, so the full export is not repeated on the next run.
-                tSynUni.DataModifica = dtModAttuale;
-                TabSyncCtrl.SetOrModUniqueSync(this.tSynUni);
+                // The marker date is stored only when the full export succeeded, so a failed full
+                // export is repeated on the next run.
+                if (primaSyncOk)
+                {
+                    tSynUni.DataModifica = dtModAttuale;
+                    TabSyncCtrl.SetOrModUniqueSync(this.tSynUni);
+                }
                 // 
                 List<TabSync> lst = null;
                 // Rows are read and not removed here; a row is deleted only after the service
@@ -158,17 +168,19 @@ namespace Selrivik.Sync
         }
         
         /// <summary>
-        /// Errors are reported through SyncVError and the log and are not rethrown, so the caller
-        /// goes on and marks the first sync as done.
+        /// Errors are reported through SyncVError and the log and are not rethrown; the outcome is
+        /// left in esportaTuttiOk so the caller marks the first sync as done only on success.
         /// </summary>
         internal void EsportaTutti()
         {
+            this.esportaTuttiOk = false;
             try
             {
                 logger.Debug("Esporta tutti i permessi (tabella di selrivik)", System.Reflection.MethodBase.GetCurrentMethod().Name);
                 PermessoCtrl dbm = new PermessoCtrl();
                 System.Collections.Generic.List<Permesso> lst = dbm.GetAll();
-                EsportaLista(lst, true);
+                List<Permesso> nonSalvati = EsportaLista(lst, true);
+                this.esportaTuttiOk = (nonSalvati == null || nonSalvati.Count == 0);
             }
             catch (Exception ex)
             {
