@@ -194,6 +194,8 @@ namespace Selrivik.Sync
 						Selrivik.serviceGen.SetAllProdottiResponse responsePallet = await servGeneral.SetAllProdottiAsync(reqArrPallet);
 
 						bool okServ = responsePallet.risposta.Ok;
+						if (!okServ)
+							logger.Warn("Esportazione di tutti i prodotti fallita: " + responsePallet.risposta.ErrorStatus + " " + responsePallet.risposta.ErrorMsg, "EsportaLista");
 					}
 					else
 					{
@@ -204,8 +206,8 @@ namespace Selrivik.Sync
 						reqArrPallet.lista = lista.ToArray();
 						resp = await servGeneral.SetOrModProdottiAsync(reqArrPallet);
 
-						// Only the partial path re-queues failures; with resetAll the response is
-						// read into okServ and nothing is queued or reported.
+						// Only the partial path re-queues failures; with resetAll a failure is
+						// logged but nothing is queued.
 						if (!resp.risposta.Ok)
 						{
 							logger.Warn("Esportazione fallita: " + resp.risposta.ErrorMsg + ", lista falliti: " + resp.SetOrModProdottiResult.Length, "EsportaLista");
