@@ -172,9 +172,10 @@ namespace Selrivik.Sync
         private bool EsportaLista(List<Scheda> lista, bool resetAll)
         {
             List<Selrivik.serviceGen.Scheda> listaSG = new List<Selrivik.serviceGen.Scheda>();
+            ServiceGenClient client = null;
             try
             {
-                ServiceGenClient client = new ServiceGenClient();
+                client = new ServiceGenClient();
                 Selrivik.serviceGen.RispostaMsg risp;
                 foreach (Scheda m in lista)
                 {
@@ -205,6 +206,16 @@ namespace Selrivik.Sync
                 SyncError?.Invoke(ex, System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name);
                 logger.Error(ex, "EsportaLista");
                 return false; // tutti non salvati
+            }
+            finally
+            {
+                if (client != null)
+                {
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
+                }
             }
         }
 
