@@ -606,8 +606,9 @@ namespace Selrivik.Sync {
                             do {
                                 try {
                                     isError = false;
-                                    if (servnotifyWait.State == CommunicationState.Closed) {
+                                    if (servnotifyWait.State == CommunicationState.Closed || servnotifyWait.State == CommunicationState.Faulted) {
                                         logger.Warn("servizio trovato chiuso!!");
+                                        servnotifyWait.Abort();
                                         servnotifyWait = new ServiceNotifyClient();
                                     }
                                     logger.Debug("ciclo attesa notifica..." + aziendaCodice);
@@ -1140,9 +1141,10 @@ namespace Selrivik.Sync {
             }
 
 
+            id = Int32.Parse(tmp[1]);
+            nomeoggetto = tmp[0];
+
             if (Istance.IsSyncOnLine && Istance.IsSyncVcAbilitato) {
-                id = Int32.Parse(tmp[1]);
-                nomeoggetto = tmp[0];
                 logger.Debug("azione " + azione + ", nomeOggetto " + nomeoggetto + ", id " + id);
                 this.permessiSync.SyncToWeb(id, nomeoggetto, azione, parametri[0]);
 
@@ -1172,9 +1174,10 @@ namespace Selrivik.Sync {
             }
 
 
+            id = Int32.Parse(tmp[1]);
+            nomeoggetto = tmp[0];
+
             if (Istance.IsSyncOnLine && Istance.IsSyncVcAbilitato) {
-                id = Int32.Parse(tmp[1]);
-                nomeoggetto = tmp[0];
                 logger.Debug("azione " + azione + ", nomeOggetto " + nomeoggetto + ", id " + id);
                 this.schedeSync.SyncToWeb(id, nomeoggetto, azione, parametri[0]);
 
@@ -1339,6 +1342,7 @@ namespace Selrivik.Sync {
         }
 
         private async void EseguiCmd(string subCmd, string param = null) {
+            try {
             if (subCmd == "inviaDb") {
                 logger.Info("cmd inviaDb");
                 await Task.Run(() => {
@@ -1440,6 +1444,9 @@ namespace Selrivik.Sync {
                 } else {
                     logger.Warn("percorsoFileDb2017 non trovato: " + percFileDB, false, true);
                 }
+            }
+            } catch (Exception ex) {
+                logger.Error(ex);
             }
         }
 
