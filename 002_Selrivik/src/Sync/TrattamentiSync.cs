@@ -103,8 +103,8 @@ namespace Selrivik.Sync
                 logger.Debug("Esporta tutti i trattamenti (tabella di selrivik)", "EsportaTutti");
                 List<Trattamento> listaTratt = TrattamentoCtrl.GetAll();
                 // EsportaLista is async void, so this call returns at its first await. Exceptions
-                // thrown after that point never reach this catch and SyncProdError is not raised
-                // for them.
+                // thrown after that point never reach this catch; EsportaLista raises SyncProdError
+                // for them itself.
                 EsportaLista(listaTratt, true);
             }
             catch (Exception ex)
@@ -383,7 +383,11 @@ namespace Selrivik.Sync
                 var response = await objServiceVcalendarSql.SetOrModTrattamentiSQLAsync(setOrModProd);
             }
             catch (Exception ex)
-            { logger.Error(ex, "EsportaListaSQL"); throw; }
+            {
+                logger.Error(ex, "EsportaListaSQL");
+                if (SyncProdError != null)
+                    SyncProdError.Invoke(ex, GetType().Name);
+            }
         }
         /// <summary>
         /// Both callers' lists are ignored. The request always carries all of GetAllSync with
@@ -433,13 +437,17 @@ namespace Selrivik.Sync
                     {
                         AggiuntiTrattamentoinTSync(trt.IdTrattamento);
                     }
-                    // An exception here is rethrown inside async void, so it goes to the
-                    // synchronization context instead of any caller's catch.
+                    // An exception here is handled inside async void, since no caller's catch can
+                    // see it, and is reported through SyncProdError.
                     return;
                 }
             }
             catch (Exception ex)
-            { logger.Error(ex, "EsportaLista"); throw; }
+            {
+                logger.Error(ex, "EsportaLista");
+                if (SyncProdError != null)
+                    SyncProdError.Invoke(ex, GetType().Name);
+            }
         }
         #endregion
 
@@ -477,18 +485,18 @@ namespace Selrivik.Sync
             par.Immagine = Properties.Resources.V;
             par.AutoClose = true;
             // The name is shown only when the treatment is already in cacheTrattamenti. It is then
-            // reloaded with GetToExport, which would throw on trat.Nome if that returned null.
+            // reloaded with GetToExport, and the name is left out if that returns null.
             if (Cache.cacheTrattamenti.ContainsKey(idTrattamento) == false || Cache.cacheTrattamenti[idTrattamento] == null)
                 par.Descrizione = "Trattamento " + valAzione + " con successo su vcalendar";
             else
             {
                 var trat = TrattamentoCtrl.GetToExport(idTrattamento);
-                par.Descrizione = "Trattamento " + trat.Nome + " " + valAzione + " con successo su vcalendar";
+                par.Descrizione = "Trattamento " + (trat != null ? trat.Nome + " " : "") + valAzione + " con successo su vcalendar";
                 // The booking availability line is added only for actions other than delete, based
                 // on IsVisualizzaInWeb.
-                if (trat.IsVisualizzaInWeb && valAzione != "cancellato")
+                if (trat != null && trat.IsVisualizzaInWeb && valAzione != "cancellato")
                     par.Descrizione += Environment.NewLine + "Il trattamento sarà visibile online e disponibile alle prenotazioni";
-                else if (trat.IsVisualizzaInWeb == false && valAzione != "cancellato")
+                else if (trat != null && trat.IsVisualizzaInWeb == false && valAzione != "cancellato")
                     par.Descrizione += Environment.NewLine + "Il trattamento non sarà disponibile alle prenotazioni";
             }
             if (String.IsNullOrWhiteSpace(descrizioneAlt) == false)
