@@ -38,8 +38,8 @@ namespace Selrivik.Sync
             {
                 logger.Debug("Esporta tutti gli associatrattamentidipendenti (tabella di selrivik)", "EsportaTutti");
                 List<Selrivik.vcalendarService.TrattamentoDipendente> resuLits = TrattamentoDipendenteCtrl.GetAll();
-                // EsportaLista is async void, so failures after its first await skip this catch
-                // and SyncProdError.
+                // EsportaLista is async void, so failures after its first await skip this catch;
+                // EsportaLista raises SyncProdError for them itself.
                 EsportaLista(resuLits, true);
             }
             catch (Exception ex)
@@ -90,9 +90,9 @@ namespace Selrivik.Sync
                 Selrivik.vcalendarService.SetOrModTrattamentoDipendenteRequest p = new SetOrModTrattamentoDipendenteRequest();
                 p.impostazioni = new Selrivik.vcalendarService.Impostazioni();
                 p.impostazioni.CodiceCliente = Cache.Azienda.Codice;
-                // ResetAll is forced to true whatever the resetAll argument says, so the passed
+                // ResetAll follows the resetAll argument; when true the passed
                 // list replaces all links on the service.
-                p.ResetAll = true;
+                p.ResetAll = resetAll;
                 p.trattamentodipendente = listaTrattamentoDipendente;
                 p.impostazioni.nomeCartella = Cache.vCalendarCtrl.NomeDirectory;
                 respOK = await objServiceVcal.SetOrModTrattamentoDipendenteAsync(p);
@@ -103,7 +103,11 @@ namespace Selrivik.Sync
                 }
             }
             catch (Exception ex)
-            { logger.Error(ex, "EsportaLista"); throw; }
+            {
+                logger.Error(ex, "EsportaLista");
+                if (SyncProdError != null)
+                    SyncProdError.Invoke(ex, typeof(TrattamentoDipendenteSync).Name);
+            }
 
         }
         private async void EsportaListaSQL(List<Selrivik.serviceGen.TrattamentoDipendente> listaTrattamentoDipendente, bool resetAll)
@@ -119,7 +123,7 @@ namespace Selrivik.Sync
                 Selrivik.serviceGen.SetOrModTrattamentoDipendenteSQLRequest p = new Selrivik.serviceGen.SetOrModTrattamentoDipendenteSQLRequest();
                 p.codiceAzienda = Cache.Azienda.Codice;
                 p.ResetAll = true;
-                // A null list from GetAllSQL throws here and is rethrown from async void.
+                // A null list from GetAllSQL throws here and is reported through SyncProdError.
                 p.lista = listaTrattamentoDipendente.ToArray();
                 respOK = await objServiceVcal.SetOrModTrattamentoDipendenteSQLAsync(p);
                 if (!respOK.risposta.Ok)
@@ -128,13 +132,17 @@ namespace Selrivik.Sync
                 }
             }
             catch (Exception ex)
-            { logger.Error(ex, "EsportaListaSQL"); throw; }
+            {
+                logger.Error(ex, "EsportaListaSQL");
+                if (SyncProdError != null)
+                    SyncProdError.Invoke(ex, typeof(TrattamentoDipendenteSync).Name);
+            }
         }
         #endregion
 
         /// <summary>
-        /// Because EsportaLista always resets, exporting a few ids replaces every link on the
-        /// service with just those found.
+        /// Exports the links for the given ids without resetting the other links on the
+        /// service.
         /// </summary>
         public void EsportaLista(List<int> listId)
         {
