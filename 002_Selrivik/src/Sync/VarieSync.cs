@@ -66,8 +66,18 @@ namespace Selrivik.Sync
                     listObVsW.Add(tp.ParseToTipoPagServ());
                 }
                 Selrivik.serviceGen.ServiceGenClient objServiceVcalendar = new Selrivik.serviceGen.ServiceGenClient();
-                // SetAllTipiPagamenti sends the full list in a single call.
-                objServiceVcalendar.SetAllTipiPagamenti(Selrivik.DataAccess.Cache.Azienda.Codice, listObVsW.ToArray(), out r);
+                try
+                {
+                    // SetAllTipiPagamenti sends the full list in a single call.
+                    objServiceVcalendar.SetAllTipiPagamenti(Selrivik.DataAccess.Cache.Azienda.Codice, listObVsW.ToArray(), out r);
+                }
+                finally
+                {
+                    if (objServiceVcalendar.State == System.ServiceModel.CommunicationState.Faulted)
+                        objServiceVcalendar.Abort();
+                    else
+                        objServiceVcalendar.Close();
+                }
                 return r.Ok;
             }
             catch (Exception ex)
