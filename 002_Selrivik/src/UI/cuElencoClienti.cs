@@ -109,7 +109,7 @@ namespace Selrivik.UI
             this.Height = altezzaIniziale;
             this.Width = larghezzaIniziale;
             ClienteSelezionato = (Cliente)clientiOListView.SelectedObject;
-            if(SceltoCliente!=null)
+            if(SceltoCliente!=null && ClienteSelezionato!=null)
             SceltoCliente(ClienteSelezionato.id);
         }
 
