@@ -95,6 +95,9 @@ namespace Selrivik.UI
                     // Overwrite is allowed. For customer 42, picking foto.jpg replaces
                     // FotoCli\42.jpg.
                     File.Copy(openFileDialog1.FileName, Path.Combine(dirPathFoto, cliente.id + ext), true);
+                    foreach (string vecchiaFoto in Directory.GetFiles(dirPathFoto, cliente.id + ".*"))
+                        if (!string.Equals(vecchiaFoto, Path.Combine(dirPathFoto, cliente.id + ext), StringComparison.OrdinalIgnoreCase))
+                            File.Delete(vecchiaFoto);
                     fotoClientePictureBox.ImageLocation = Path.Combine(dirPathFoto, cliente.id + ext);
                 }
             }
