@@ -495,7 +495,9 @@ namespace Selrivik.UI
                 // view creates for the cell.
                 int num = 1;
                 if (e.Control is TextBox)
-                    num = Int32.Parse(((TextBox)e.Control).Text);
+                {
+                    if (!Int32.TryParse(((TextBox)e.Control).Text, out num)) { e.Cancel = true; return; }
+                }
                 else
                     num = ((BrightIdeasSoftware.IntUpDown)e.Control).Value;
                 ((Obiettivo)e.RowObject).Numero = num;
