@@ -684,7 +684,7 @@ namespace Selrivik.UI {
                         effett.Totale;
                     if (effett.Trattamento != null) {
                         listaCatTrattDict[effett.Trattamento.idCategoria].minutiCatTotale +=
-                            effett.Trattamento.Durata;
+                            effett.Trattamento.Durata * effett.Quantita;
                     }
                     #endregion
 
@@ -1272,12 +1272,13 @@ namespace Selrivik.UI {
 
         private void pd_PrintPage(object sender, PrintPageEventArgs ev) {
             Font fnt = new Font("Arial", 10);
-            // The rectangle is in the printer's default hundredths of an inch, so the chart fills
-            // 8 by 12 inches from near the top left.
-            myRec = new Rectangle(10, 30, 800, 1200);
+            // The rectangle is in the printer's default hundredths of an inch, so the chart is
+            // 8 inches wide from near the top left and stops one text line above the bottom margin.
+            int altezzaRiga = (int)Math.Ceiling(fnt.GetHeight(ev.Graphics));
+            myRec = new Rectangle(10, 30, 800, ev.MarginBounds.Bottom - 30 - altezzaRiga);
             ev.Graphics.DrawString(@"Line before chart", fnt, Brushes.Black, 10, 10);
             graficoChart2.Printing.PrintPaint(ev.Graphics, myRec);
-            ev.Graphics.DrawString(@"Line after chart", fnt, Brushes.Black, 10, 200);
+            ev.Graphics.DrawString(@"Line after chart", fnt, Brushes.Black, 10, myRec.Bottom);
 
         }
 
