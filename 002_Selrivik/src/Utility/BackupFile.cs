@@ -22,7 +22,7 @@ namespace Selrivik.Utility
             Selrivik.serviceGen.ServiceGenClient svcGen = null;
 
             // Built before the try so the finally block can always delete the temporary copy.
-            string fileTemp = System.IO.Path.Combine(file , "dibiBkUp.mdb");
+            string fileTemp = string.IsNullOrWhiteSpace(file) ? null : System.IO.Path.Combine(file , "dibiBkUp.mdb");
             try
             {
                 if (!string.IsNullOrWhiteSpace(file))
