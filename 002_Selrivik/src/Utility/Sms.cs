@@ -59,8 +59,8 @@ namespace Selrivik.Utility
                     }
                     return str;
                 }
-                // Only the first recipient's status is checked, both here and after sending, so
-                // errors for the other recipients are not reported.
+                // Only the first recipient's status is checked here; after sending, the first
+                // recipient that was not sent is the one reported.
                 BrirenoMsdn msdn = (BrirenoMsdn)message.listaDestinatari[0];
                 if (msdn.status != BrirenoMsdnStatus.MSDN_INLIST)
                 {
@@ -90,8 +90,16 @@ namespace Selrivik.Utility
                     return str;
                 }
                 bool flag = false;
-                // The same msdn object is read after sending, so its status now shows the delivery
+                // The msdn objects are read after sending, so their status now shows the delivery
                 // result.
+                foreach (BrirenoMsdn d in message.listaDestinatari)
+                {
+                    if (d.status != BrirenoMsdnStatus.MSDN_SENT)
+                    {
+                        msdn = d;
+                        break;
+                    }
+                }
                 switch (msdn.status)
                 {
                     case BrirenoMsdnStatus.MSDN_ERRPHONEGSM:
