@@ -301,7 +301,7 @@ namespace Selrivik.Utility
                     // Despite the names, the first pair of totals adds up each client's average
                     // per active year. The next pairs hold the given year, the year before it, and
                     // everything older.
-                    var totFreqTotLastYear = 0;
+                    var totFreqTotLastYear = 0.0;
                     var totSpesaTotLastYear = 0M;
 
                     var totFreqTotBeforeLastYear = 0;
@@ -363,7 +363,7 @@ namespace Selrivik.Utility
                         table.AddCell(new Phrase(cli.Cliente == null ? "-" : cli.Cliente.Cellulare, bodyFont));
                         // The average frequency divides by the number of years with at least one
                         // action, not by the length of the period.
-                        table.AddCell(new Phrase("" + (cli.NumeroAzioni / cli.NumeroAzioniByAnno.Where(s => s.Value > 0).Count()).ToString("F2"), bodyFont));
+                        table.AddCell(new Phrase("" + ((double)cli.NumeroAzioni / cli.NumeroAzioniByAnno.Where(s => s.Value > 0).Count()).ToString("F2"), bodyFont));
                         table.AddCell(new Phrase("" + (yearsCount > 0 ? (cli.Totale / yearsCount) : 0).ToString("F2"), bodyFont));
                         table.AddCell(new Phrase("" + (cli.NumeroAzioniByAnno.ContainsKey(YearLess1) ? cli.NumeroAzioniByAnno[YearLess1].ToString("F2") : "0"), bodyFont));
                         table.AddCell(new Phrase("" + (cli.TotaleByAnno.ContainsKey(YearLess1) ? cli.TotaleByAnno[YearLess1].ToString("F2") : "0"), bodyFont));
@@ -378,7 +378,7 @@ namespace Selrivik.Utility
                             table.AddCell(new Phrase((cli.TotaleByAnno.Where(t => t.Key < YearLess2).Select(s => s.Value).Sum()).ToString("F2"), bodyFont));
                         }
 
-                        totFreqTotLastYear += cli.NumeroAzioni / cli.NumeroAzioniByAnno.Where(w => w.Value > 0).Count(); ;
+                        totFreqTotLastYear += (double)cli.NumeroAzioni / cli.NumeroAzioniByAnno.Where(w => w.Value > 0).Count(); ;
                         totSpesaTotLastYear += yearsCount > 0 ? (cli.Totale / yearsCount) : 0;
                         totFreqTotBeforeLastYear += (cli.NumeroAzioniByAnno.ContainsKey(YearLess1) ? cli.NumeroAzioniByAnno[YearLess1] : 0);
                         totSpesaTotBeforeLastYear += (cli.TotaleByAnno.ContainsKey(YearLess1) ? cli.TotaleByAnno[YearLess1] : 0);
@@ -437,7 +437,7 @@ namespace Selrivik.Utility
                 {
                     documento.NewPage();
 
-                    var totFreqTotLastYear = 0;
+                    var totFreqTotLastYear = 0.0;
                     var totSpesaTotLastYear = 0M;
 
                     var totFreqTotBeforeLastYear = 0;
@@ -493,7 +493,7 @@ namespace Selrivik.Utility
                         table.AddCell(new Phrase(cli.Cliente == null ? "-" : cli.Cliente.Sesso.ToString(), bodyFont));
                         table.AddCell(new Phrase(cli.Cliente == null ? "-" : cli.Cliente.Email, bodyFont));
                         table.AddCell(new Phrase(cli.Cliente == null ? "-" : cli.Cliente.Cellulare, bodyFont));
-                        table.AddCell(new Phrase("" + (cli.NumeroAzioni / cli.NumeroAzioniByAnno.Where(s => s.Value > 0).Count()).ToString("F2"), bodyFont));
+                        table.AddCell(new Phrase("" + ((double)cli.NumeroAzioni / cli.NumeroAzioniByAnno.Where(s => s.Value > 0).Count()).ToString("F2"), bodyFont));
                         table.AddCell(new Phrase("" + (yearsCount > 0 ? (cli.Totale / yearsCount) : 0).ToString("F2"), bodyFont));
                         table.AddCell(new Phrase("" + (cli.NumeroAzioniByAnno.ContainsKey(YearLess2) ? cli.NumeroAzioniByAnno[YearLess2].ToString("F2") : "0"), bodyFont));
                         table.AddCell(new Phrase("" + (cli.TotaleByAnno.ContainsKey(YearLess2) ? cli.TotaleByAnno[YearLess2].ToString("F2") : "0"), bodyFont));
@@ -508,7 +508,7 @@ namespace Selrivik.Utility
                         }
 
 
-                        totFreqTotLastYear += cli.NumeroAzioni / cli.NumeroAzioniByAnno.Where(w => w.Value > 0).Count(); ;
+                        totFreqTotLastYear += (double)cli.NumeroAzioni / cli.NumeroAzioniByAnno.Where(w => w.Value > 0).Count(); ;
                         totSpesaTotLastYear += yearsCount > 0 ? (cli.Totale / yearsCount) : 0;
                         totFreqTotBeforeLastYear += (cli.NumeroAzioniByAnno.ContainsKey(YearLess2) ? cli.NumeroAzioniByAnno[YearLess2] : 0);
                         totSpesaTotBeforeLastYear += (cli.TotaleByAnno.ContainsKey(YearLess2) ? cli.TotaleByAnno[YearLess2] : 0);
@@ -566,7 +566,7 @@ namespace Selrivik.Utility
                 {
                     documento.NewPage();
 
-                    var totFreqTotLastYear = 0;
+                    var totFreqTotLastYear = 0.0;
                     var totSpesaTotLastYear = 0M;
 
                     var totFreqTotBeforeLastYear = 0;
@@ -621,7 +621,7 @@ namespace Selrivik.Utility
                         table.AddCell(new Phrase(cli.Cliente == null ? "-" : cli.Cliente.Sesso.ToString(), bodyFont));
                         table.AddCell(new Phrase(cli.Cliente == null ? "-" : cli.Cliente.Email, bodyFont));
                         table.AddCell(new Phrase(cli.Cliente == null ? "-" : cli.Cliente.Cellulare, bodyFont));
-                        table.AddCell(new Phrase("" + (cli.NumeroAzioni / cli.NumeroAzioniByAnno.Where(s => s.Value > 0).Count()).ToString("F2"), bodyFont));
+                        table.AddCell(new Phrase("" + ((double)cli.NumeroAzioni / cli.NumeroAzioniByAnno.Where(s => s.Value > 0).Count()).ToString("F2"), bodyFont));
                         table.AddCell(new Phrase("" + (yearsCount > 0 ? (cli.Totale / yearsCount) : 0).ToString("F2"), bodyFont));
                         table.AddCell(new Phrase("" + (cli.NumeroAzioniByAnno.ContainsKey(YearLess3) ? cli.NumeroAzioniByAnno[YearLess3].ToString("F2") : "0"), bodyFont));
                         table.AddCell(new Phrase("" + (cli.TotaleByAnno.ContainsKey(YearLess3) ? cli.TotaleByAnno[YearLess3].ToString("F2") : "0"), bodyFont));
@@ -638,7 +638,7 @@ namespace Selrivik.Utility
 
                         // Here the divisor counts years with any nonzero action count, including
                         // negative ones, while the printed cell above counts only positive ones.
-                        totFreqTotLastYear += cli.NumeroAzioni / cli.NumeroAzioniByAnno.Where(w => w.Value != 0).Count(); ;
+                        totFreqTotLastYear += (double)cli.NumeroAzioni / cli.NumeroAzioniByAnno.Where(w => w.Value != 0).Count(); ;
                         totSpesaTotLastYear += yearsCount > 0 ? (cli.Totale / yearsCount) : 0;
                         totFreqTotBeforeLastYear += (cli.NumeroAzioniByAnno.ContainsKey(YearLess3) ? cli.NumeroAzioniByAnno[YearLess3] : 0);
                         totSpesaTotBeforeLastYear += (cli.TotaleByAnno.ContainsKey(YearLess3) ? cli.TotaleByAnno[YearLess3] : 0);
