@@ -129,7 +129,7 @@ namespace Selrivik.Utility
                 ITextExtractionStrategy strategy = new LocationTextExtractionStrategy();
                 string currentText = PdfTextExtractor.GetTextFromPage(reader, i, strategy);
 
-                currentText = Encoding.UTF8.GetString(Encoding.Convert(Encoding.Default, Encoding.UTF8, Encoding.UTF8.GetBytes(currentText)));
+                currentText = Encoding.UTF8.GetString(Encoding.Convert(Encoding.UTF8, Encoding.UTF8, Encoding.UTF8.GetBytes(currentText)));
 
                 text.Append(currentText);
             }
