@@ -223,9 +223,9 @@ namespace BackEnd.Tests
             new StatistichePdfCreator().CreaPdf(false, false, false, false, false);
 
             string[] riga = Fogli(Path.Combine(Cache.PathV6, "stat_frequenza_annuale.xlsx"))["Clienti Abituali (1)"][1];
-            // years Y-3..Y: 6 actions (a whole average: 6/4 = 1), 250 paid over 4 years; without this year: 3 actions
+            // years Y-3..Y: 6 actions (an average of 6/4 = 1.5), 250 paid over 4 years; without this year: 3 actions
             // and 150 over 3 years; this year 3 actions and 100; last year 2 and 100; earlier 1 and 50
-            Assert.Equal(new[] { "1,00", "62,50", "1,00", "50,00", "3,00", "100,00", "2,00", "100,00", "1,00", "50,00" }, riga.Skip(7));
+            Assert.Equal(new[] { "1,50", "62,50", "1,00", "50,00", "3,00", "100,00", "2,00", "100,00", "1,00", "50,00" }, riga.Skip(7));
         }
 
         [Fact]

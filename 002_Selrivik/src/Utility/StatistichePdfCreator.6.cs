@@ -381,10 +381,10 @@ namespace Selrivik.Utility
             public DateTime DataRegistrazione { get; set; }
             public DateTime DataPrimaAttivita { get; set; }
             /// <summary>
-            /// Both operands are int, so the quotient is truncated before it becomes a double. For
-            /// example, 7 actions over 2 years gives 3.0, not 3.5.
+            /// The division is done in double, so the fractional part is kept. For
+            /// example, 7 actions over 2 years gives 3.5.
             /// </summary>
-            public double frequenzaMediaAnnua { get { return this.NumeroAzioni / this.NumeroAnni; } }
+            public double frequenzaMediaAnnua { get { return (double)this.NumeroAzioni / this.NumeroAnni; } }
             public decimal spesaMediaAnnua { get { return this.Totale / this.NumeroAnni; } }
 
             public double frequenzaMediaAnnuaWithoutLastYear
@@ -398,9 +398,9 @@ namespace Selrivik.Utility
                     // Leaves out the current year's actions, so a year still in progress does not
                     // lower the average. For example, 10 actions over 3 years with 4 this year
                     // gives (10 - 4) / 2 = 3. The indexer needs the current year as a key, which
-                    // InizializzaDizionari adds. Both operands are int, so the result is
-                    // truncated.
-                    return (this.NumeroAzioni - this.NumeroAzioniByAnno[anno]) / numAnni;
+                    // InizializzaDizionari adds. The division is done in double, so the
+                    // fractional part is kept.
+                    return (double)(this.NumeroAzioni - this.NumeroAzioniByAnno[anno]) / numAnni;
                 }
             }
             public decimal spesaMediaAnnuaWithoutLastYear
