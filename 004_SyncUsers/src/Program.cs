@@ -169,6 +169,7 @@ namespace SyncUsers
                 // left partly written.
                 Logger.LogInfo("SYNCUSERS - Main", ex.Message + " " + ex.StackTrace, false);
                 Console.WriteLine(ex.Message);
+                Environment.ExitCode = 1;
                 
             }
         }
