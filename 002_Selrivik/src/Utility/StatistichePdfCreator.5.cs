@@ -299,7 +299,7 @@ namespace Selrivik.Utility
                             ConstructCell(statCli.Cliente != null ? statCli.Cliente.Sesso.ToString() : "-", CellValues.String),
                             ConstructCell((statCli.Cliente != null ? statCli.Cliente.Email : "-") ?? "", CellValues.String),
                             ConstructCell((statCli.Cliente != null ? statCli.Cliente.Cellulare : "-") ?? "", CellValues.String),
-                            ConstructCell((statCli.NumeroAzioni / statCli.NumeroAzioniByAnno.Where(w => w.Value > 0).Count()).ToString("F2") ?? "", CellValues.String),
+                            ConstructCell(((double)statCli.NumeroAzioni / statCli.NumeroAzioniByAnno.Where(w => w.Value > 0).Count()).ToString("F2") ?? "", CellValues.String),
                             ConstructCell((TotAnniAttivi != 0 ? statCli.Totale / TotAnniAttivi : 0m).ToString("F2") ?? "", CellValues.String),
                             ConstructCell(statCli.NumeroAzioniByAnno.ContainsKey(YearLess1) ? statCli.NumeroAzioniByAnno[YearLess1].ToString("F2") : "0" ?? "", CellValues.String),
                             ConstructCell(statCli.TotaleByAnno.ContainsKey(YearLess1) ? statCli.TotaleByAnno[YearLess1].ToString("F2") : "0" ?? "", CellValues.String));
@@ -317,7 +317,7 @@ namespace Selrivik.Utility
                         // The total adds each client's average, so it is a sum of averages and not
                         // an average across clients. The regular sheet's totals row works the same
                         // way.
-                        frequenzaTotale += (statCli.NumeroAzioni / statCli.NumeroAzioniByAnno.Where(w => w.Value > 0).Count());
+                        frequenzaTotale += ((double)statCli.NumeroAzioni / statCli.NumeroAzioniByAnno.Where(w => w.Value > 0).Count());
                         spesaTotale += TotAnniAttivi != 0 ? statCli.Totale / TotAnniAttivi : 0m;
                         frequenzaTotale1 += statCli.NumeroAzioniByAnno.ContainsKey(YearLess1) ? statCli.NumeroAzioniByAnno[YearLess1] : 0;
                         spesaTotale1 += statCli.TotaleByAnno.ContainsKey(YearLess1) ? statCli.TotaleByAnno[YearLess1] : 0;
@@ -455,7 +455,7 @@ namespace Selrivik.Utility
                             ConstructCell(statCli.Cliente != null ? statCli.Cliente.Sesso.ToString() : "-", CellValues.String),
                             ConstructCell((statCli.Cliente != null ? statCli.Cliente.Email : "-") ?? "", CellValues.String),
                             ConstructCell((statCli.Cliente != null ? statCli.Cliente.Cellulare : "-") ?? "", CellValues.String),
-                            ConstructCell((statCli.NumeroAzioni / statCli.NumeroAzioniByAnno.Where(w => w.Value > 0).Count()).ToString("F2") ?? "", CellValues.String),
+                            ConstructCell(((double)statCli.NumeroAzioni / statCli.NumeroAzioniByAnno.Where(w => w.Value > 0).Count()).ToString("F2") ?? "", CellValues.String),
                             ConstructCell((TotAnniAttivi != 0 ? statCli.Totale / TotAnniAttivi : 0).ToString("F2") ?? "", CellValues.String),
                             ConstructCell(statCli.NumeroAzioniByAnno.ContainsKey(YearLess2) ? statCli.NumeroAzioniByAnno[YearLess2].ToString("F2") : "0" ?? "", CellValues.String),
                             ConstructCell(statCli.TotaleByAnno.ContainsKey(YearLess2) ? statCli.TotaleByAnno[YearLess2].ToString("F2") : "0" ?? "", CellValues.String));
@@ -468,7 +468,7 @@ namespace Selrivik.Utility
 
                         sheetData2.AppendChild<Row>(row2);
 
-                        frequenzaTotale += (statCli.NumeroAzioni / statCli.NumeroAzioniByAnno.Where(w => w.Value > 0).Count());
+                        frequenzaTotale += ((double)statCli.NumeroAzioni / statCli.NumeroAzioniByAnno.Where(w => w.Value > 0).Count());
                         spesaTotale += TotAnniAttivi != 0 ? statCli.Totale / TotAnniAttivi : 0m;
                         frequenzaTotale1 += statCli.NumeroAzioniByAnno.ContainsKey(YearLess2) ? statCli.NumeroAzioniByAnno[YearLess2] : 0;
                         spesaTotale1 += statCli.TotaleByAnno.ContainsKey(YearLess2) ? statCli.TotaleByAnno[YearLess2] : 0;
@@ -592,7 +592,7 @@ namespace Selrivik.Utility
                             ConstructCell(statCli.Cliente != null ? statCli.Cliente.Sesso.ToString() : "-", CellValues.String),
                             ConstructCell((statCli.Cliente != null ? statCli.Cliente.Email : "-") ?? "", CellValues.String),
                             ConstructCell((statCli.Cliente != null ? statCli.Cliente.Cellulare : "-") ?? "", CellValues.String),
-                            ConstructCell((statCli.NumeroAzioni / statCli.NumeroAzioniByAnno.Where(w => w.Value > 0).Count()).ToString("F2") ?? "", CellValues.String),
+                            ConstructCell(((double)statCli.NumeroAzioni / statCli.NumeroAzioniByAnno.Where(w => w.Value > 0).Count()).ToString("F2") ?? "", CellValues.String),
                             ConstructCell((TotAnniAttivi != 0 ? statCli.Totale / TotAnniAttivi : 0).ToString("F2") ?? "", CellValues.String),
                             ConstructCell(statCli.NumeroAzioniByAnno.ContainsKey(YearLess3) ? statCli.NumeroAzioniByAnno[YearLess3].ToString("F2") : "0" ?? "", CellValues.String),
                             ConstructCell(statCli.TotaleByAnno.ContainsKey(YearLess3) ? statCli.TotaleByAnno[YearLess3].ToString("F2") : "0" ?? "", CellValues.String));
@@ -608,7 +608,7 @@ namespace Selrivik.Utility
                         // Years with a nonzero action count are the divisor here. The other tiers
                         // use a positive count, which gives the same result only if counts are
                         // never negative.
-                        frequenzaTotale += (statCli.NumeroAzioni / statCli.NumeroAzioniByAnno.Where(w => w.Value != 0).Count());
+                        frequenzaTotale += ((double)statCli.NumeroAzioni / statCli.NumeroAzioniByAnno.Where(w => w.Value != 0).Count());
                         spesaTotale += TotAnniAttivi != 0 ? statCli.Totale / TotAnniAttivi : 0;
                         frequenzaTotale1 += statCli.NumeroAzioniByAnno.ContainsKey(YearLess3) ? statCli.NumeroAzioniByAnno[YearLess3] : 0;
                         spesaTotale1 += statCli.TotaleByAnno.ContainsKey(YearLess3) ? statCli.TotaleByAnno[YearLess3] : 0;
