@@ -961,11 +961,12 @@ namespace Selrivik.Logica
             catch (Exception ex)
             {
                 logger.Error("Errore nell'invio MySond ImportFEAttivo" + fattura.FatturaElettronicaHeader.DatiTrasmissione.ProgressivoInvio, ex);
-                // On a send failure the returned esito is the empty object created above, so the
-                // caller cannot read an outcome from it.
+                // On a send failure there is no outcome to return: after the e-mail the error goes
+                // on to the caller, which keeps the invoice queued.
                 EmailCtrl.invioEmailFatturazione(MethodInfo.GetCurrentMethod().DeclaringType.Name + ".invioFatturaPAMySond",
                         "Esito invio: " + esito.esito + " " + esito.descrizione,
                         infoextrafattura, null);
+                throw;
 
             }
 
