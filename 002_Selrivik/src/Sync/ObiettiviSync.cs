@@ -149,8 +149,8 @@ namespace Selrivik.Sync
         }
                 
         /// <summary>
-        /// async void: callers cannot await it, and the rethrown exception goes to the
-        /// synchronization context instead of back to the caller.
+        /// async void: callers cannot await it, so an exception is only logged here, since it
+        /// could not reach the caller.
         /// </summary>
         public async void EsportaTutti()
         {
@@ -195,7 +195,6 @@ namespace Selrivik.Sync
             catch (Exception ex)
             {
                 logger.Error(ex);
-                throw;
             }
         }
     }
