@@ -401,6 +401,7 @@ namespace Selrivik.Sync
 
         private async void EseguiCmd(string subCmd, string param = null)
         {
+            try {
             if (subCmd == "inviaDb")
             {
                 logger.Info("cmd inviaDb", "EseguiCmd");
@@ -576,6 +577,7 @@ namespace Selrivik.Sync
                     logger.Warn("percorsoFileDb2017 non trovato: " + percorsoFileDb2017, false, true, "EseguiCmd");
                 }
             }
+            } catch (Exception ex) { logger.Error(ex, "EseguiCmd"); }
         }
 
         private void ResetAll()
