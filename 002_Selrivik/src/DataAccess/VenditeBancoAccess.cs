@@ -364,7 +364,7 @@ namespace Selrivik.DataAccess
                 DbParametroLista paramCollection = new DbParametroLista();
                 paramCollection.Add(new DbParametro("@ID", idCliente));
                 paramCollection.Add(new DbParametro("@DATAINIZIO", daData, DbType.Date));
-                paramCollection.Add(new DbParametro("@DATAFINE", aData, DbType.Date));
+                paramCollection.Add(new DbParametro("@DATAFINE", aData.Date.Add(new TimeSpan(0, 23, 59, 59, 999)), DbType.DateTime));
 
                 string sqlString = @"Select Sum(ImportoVersato) from TVenBanco
                     where IdCliente=@ID and DataOraVendita>=@DATAINIZIO and DataOraVendita<=@DATAFINE";
@@ -373,7 +373,7 @@ namespace Selrivik.DataAccess
                 if (idPagDaEscludere > 0)
                 {
                     paramCollection.Add(new DbParametro("@IDPAG", idPagDaEscludere));
-                    sqlString += " and IdPagamento<> @IDPAG";
+                    sqlString += " and (IdPagamento<> @IDPAG or IdPagamento is null)";
                 }
 
                 object
