@@ -92,6 +92,8 @@ namespace BackEnd.Tests
             Gen<Gen.EffettuatiEVend>("Effettuati").Metti(9, new Gen.EffettuatiEVend { idEffettuato = 9 });
             Riga("Pagamenti", "CANC", 9, "idPag");
             Riga("Effettuati", "CANC", 9, "idEff");
+            Gen<Gen.VenditaBanco>("VenditeBanco").Metti(9, new Gen.VenditaBanco { idVendita = 9 });
+            Riga("VenditaBanco", "CANC", 9, "idVen");
 
             new IncassiSync().CodaTabSyncStart();
 
@@ -103,6 +105,8 @@ namespace BackEnd.Tests
             Assert.True(Attendi(() => Gen<Gen.Prodotto>("Prodotti").Contiene(1)));
             Assert.Empty(TabSyncCtrl.GetByTipo("Pagamenti", true));
             Assert.Empty(TabSyncCtrl.GetByTipo("Effettuati", true));
+            Assert.Equal(new[] { "1" }, Gen<Gen.VenditaBanco>("VenditeBanco").Chiavi);
+            Assert.Empty(TabSyncCtrl.GetByTipo("VenditaBanco", true));
         }
 
         [Fact]
@@ -182,6 +186,13 @@ namespace BackEnd.Tests
             Assert.Equal(new[] { "1" }, Gen<Gen.Permesso>("Permessi").Chiavi);
             Assert.Equal(new TimeSpan(13, 0, 0), Gen<Gen.Permesso>("Permessi")[1].OrarioFine);
             Assert.Empty(TabSyncCtrl.GetByTipo("Permessi", true));
+
+            // with the calendar sync off, a change is queued under its own id
+            int attesa = Cache.vCalendarCtrl.AttesaParam;
+            Cache.vCalendarCtrl.AttesaParam = 0;
+            try { SyncDati.Istance.elabora_RichiestaSync("Permessi", new[] { "idPermesso=1", "Azione=ADD_MOD" }); }
+            finally { Cache.vCalendarCtrl.AttesaParam = attesa; }
+            Assert.Equal(new[] { "ADD_MOD 1" }, TabSyncCtrl.GetByTipo("Permessi", true).Select(r => r.Azione + " " + r.idOggetto));
         }
 
         [Fact]
@@ -502,6 +513,13 @@ namespace BackEnd.Tests
             Assert.Equal(0, Gen<Gen.Pagamento>("Pagamenti").Count);
 
             Settings.EseguiSyncCloud = true;
+            new IncassiSync().CodaTabSyncStart();
+            Assert.True(Gen<Gen.Pagamento>("Pagamenti").Contiene(1));
+            Assert.Empty(TabSyncCtrl.GetByTipo("Pagamenti", true));
+
+            // a payment whose export failed is queued with no value, and goes out on the next pass
+            Gen<Gen.Pagamento>("Pagamenti").TogliSe(p => true);
+            Sql("INSERT INTO TSync (Tipo, Azione, idOggetto, NomeOggetto, DataModifica) VALUES ('Pagamenti','ADD_MOD',1,'idPag',@p0)", DateTime.Now);
             new IncassiSync().CodaTabSyncStart();
             Assert.True(Gen<Gen.Pagamento>("Pagamenti").Contiene(1));
             Assert.Empty(TabSyncCtrl.GetByTipo("Pagamenti", true));
