@@ -22,11 +22,11 @@ namespace BackEnd.Tests
     /// with a day of appointments; the screens run on this thread.
     /// </summary>
     [Collection("Servizi")]
-    public class Schermate7Tests
+    public class SchermateAppuntamentiTests
     {
         static readonly DateTime oggi = DateTime.Today;
 
-        public Schermate7Tests(ServiziCondivisi s) { }
+        public SchermateAppuntamentiTests(ServiziCondivisi s) { }
 
         static void Sql(string sql, params object[] valori)
         {

@@ -24,11 +24,11 @@ namespace BackEnd.Tests
     /// this thread, their loads come back through the message loop that Attendi turns.
     /// </summary>
     [Collection("Servizi")]
-    public class Schermate8Tests
+    public class SchermateStatisticheNotificheTests
     {
         const string Hub = "Endpoint=sb://salone.servicebus.windows.net/;SharedAccessKeyName=DefaultFullSharedAccessSignature;SharedAccessKey=chiave";
         readonly ServiziCondivisi s;
-        public Schermate8Tests(ServiziCondivisi s) { this.s = s; }
+        public SchermateStatisticheNotificheTests(ServiziCondivisi s) { this.s = s; }
 
         static void Sql(string sql, params object[] valori)
         {
