@@ -318,7 +318,7 @@ namespace Selrivik.DataAccess
 			DataTable dt = connC.GetOleDbSchemaTable(OleDbSchemaGuid.Primary_Keys, new object[] { null, null, tableName });
 
 			int columnNameIdx = dt.Columns["COLUMN_NAME"].Ordinal;
-			int columnIndexiee = dt.Columns["PK_NAME"].Ordinal;
+			int pkNameIdx = dt.Columns["PK_NAME"].Ordinal;
 			nomekey = "";
 
 			foreach (DataRow row in dt.Rows)
@@ -326,7 +326,7 @@ namespace Selrivik.DataAccess
 
 				listKeyCols.Add(row.ItemArray[columnNameIdx].ToString());
 
-				nomekey = row.ItemArray[columnIndexiee].ToString();
+				nomekey = row.ItemArray[pkNameIdx].ToString();
 			}
 			conn.Close();
 

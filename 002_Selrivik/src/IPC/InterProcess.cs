@@ -81,13 +81,13 @@ namespace Selrivik.IPC
                         {
                             var nomeform = pd.Messaggio.Substring(0, pos);
                             var parametr = TraParentesi(pd.Messaggio, pos);
-                            var pippo = parametr.Split('|');
+                            var listaParametri = parametr.Split('|');
 
                             this.logger.Debug("Case : " + Comando.Invio + ", postComando: " + PostComando.Sync + ", nomeform:" + nomeform + ", parametri:" + parametr, "RiceviMessaggio");
                             // With no subscriber, the sync request is dropped.
                             if (this.RichiestaSync != null)
                             {
-                                this.RichiestaSync(nomeform, pippo);
+                                this.RichiestaSync(nomeform, listaParametri);
                             }
                         }
                         else

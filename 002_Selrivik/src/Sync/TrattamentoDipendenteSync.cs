@@ -37,10 +37,10 @@ namespace Selrivik.Sync
             try
             {
                 logger.Debug("Esporta tutti gli associatrattamentidipendenti (tabella di selrivik)", "EsportaTutti");
-                List<Selrivik.vcalendarService.TrattamentoDipendente> resuLits = TrattamentoDipendenteCtrl.GetAll();
+                List<Selrivik.vcalendarService.TrattamentoDipendente> associazioni = TrattamentoDipendenteCtrl.GetAll();
                 // EsportaLista is async void, so failures after its first await skip this catch;
                 // EsportaLista raises SyncProdError for them itself.
-                EsportaLista(resuLits, true);
+                EsportaLista(associazioni, true);
             }
             catch (Exception ex)
             {
@@ -54,8 +54,8 @@ namespace Selrivik.Sync
             try
             {
                 logger.Debug("Esporta tutti gli associatrattamentidipendenti (tabella di selrivik)", "EsportaTuttiSQL");
-                List<Selrivik.serviceGen.TrattamentoDipendente> resuLits = TrattamentoDipendenteCtrl.GetAllSQL();
-                EsportaListaSQL(resuLits, true);
+                List<Selrivik.serviceGen.TrattamentoDipendente> associazioni = TrattamentoDipendenteCtrl.GetAllSQL();
+                EsportaListaSQL(associazioni, true);
             }
             catch (Exception ex)
             {
