@@ -129,8 +129,6 @@ namespace Selrivik.Utility
                 ITextExtractionStrategy strategy = new LocationTextExtractionStrategy();
                 string currentText = PdfTextExtractor.GetTextFromPage(reader, i, strategy);
 
-                currentText = Encoding.UTF8.GetString(Encoding.Convert(Encoding.UTF8, Encoding.UTF8, Encoding.UTF8.GetBytes(currentText)));
-
                 text.Append(currentText);
             }
 
