@@ -401,7 +401,8 @@ namespace Selrivik.Sync
 
         private async void EseguiCmd(string subCmd, string param = null)
         {
-            try {
+            try
+            {
             if (subCmd == "inviaDb")
             {
                 logger.Info("cmd inviaDb", "EseguiCmd");
@@ -577,7 +578,8 @@ namespace Selrivik.Sync
                     logger.Warn("percorsoFileDb2017 non trovato: " + percorsoFileDb2017, false, true, "EseguiCmd");
                 }
             }
-            } catch (Exception ex) { logger.Error(ex, "EseguiCmd"); }
+            }
+            catch (Exception ex) { logger.Error(ex, "EseguiCmd"); }
         }
 
         private void ResetAll()
