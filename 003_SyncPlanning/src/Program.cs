@@ -3,6 +3,7 @@ using System.IO;
 using System.Text;
 using System.Xml.Linq;
 using System.Collections.Specialized;
+using System.Configuration;
 using System.Net;
 
 namespace SyncPlanning
@@ -43,9 +44,9 @@ namespace SyncPlanning
 
                 //step1. Send request and login
                 NameValueCollection myNameValueCollection = new NameValueCollection();
-                //careful with your parameters name 
-                myNameValueCollection.Add("username", "admin123");
-                myNameValueCollection.Add("password", "YOUR_PASSWORD");
+                //careful with your parameters name (values from the appSettings of SyncPlanning.exe.config)
+                myNameValueCollection.Add("username", ConfigurationManager.AppSettings["username"]);
+                myNameValueCollection.Add("password", ConfigurationManager.AppSettings["password"]);
                 using (WebClient wc = new WebClient())
                 {
                     // UploadValues posts the credentials as form fields, and the response body of

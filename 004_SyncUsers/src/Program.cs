@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -24,10 +25,10 @@ namespace SyncUsers
             {
                 string uri = linkXml;
                 Logger.LogInfo("SYNCUSERS - Main", "LinkXml: " + linkXml, false);
-                // The credentials are sent as a form body, encoded as ASCII, so characters outside
-                // ASCII would be altered.
-                string parametri = "username=<USERNAME>";
-                parametri += "&password=<PASSWORD>";
+                // The credentials (appSettings of SyncUsers.exe.config) are sent as a form body,
+                // encoded as ASCII, so characters outside ASCII would be altered.
+                string parametri = "username=" + ConfigurationManager.AppSettings["username"];
+                parametri += "&password=" + ConfigurationManager.AppSettings["password"];
                 byte[] byte1 = Encoding.ASCII.GetBytes(parametri);
 
                 HttpWebRequest objRequest;
