@@ -21,7 +21,7 @@ CREATE TABLE TUpVersion (
   UltimoAccesso DATETIME
 );
 
--- VarieAccess.cs ("update _versione set VersioneDb = '0.0.0'") (Versione, VersioneDB)
+-- VarieAccess.cs ("update _versione set VersioneDb = @VersioneDb") (Versione, VersioneDB)
 CREATE TABLE _versione (
   Versione TEXT(50),
   VersioneDB TEXT(50)

@@ -174,7 +174,9 @@ namespace Selrivik.DataAccess
         {
             try
             {
-                if (Db.Instance.HelperDb().ExecuteNonQuery("update _versione set VersioneDb = '0.0.0'", null, CommandType.Text) > 0)
+                DbParametroLista para = new DbParametroLista();
+                para.Add(new DbParametro("@VersioneDb", newVersion, DbType.String));
+                if (Db.Instance.HelperDb().ExecuteNonQuery("update _versione set VersioneDb = @VersioneDb", para, CommandType.Text) > 0)
                 {
                     return true;
                 }
