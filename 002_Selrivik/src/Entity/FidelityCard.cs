@@ -55,11 +55,13 @@ namespace Selrivik.Entity
 
 
         /// <summary>
-        /// The looked-up id is only held in a local variable; Id is not set here.
+        /// Takes the card's IdIntervento from the client's Fidelity payments; left as it is when
+        /// the lookup gives no card.
         /// </summary>
         internal void Impostaid()
         {
             var tmpid = FidelityCardCtrl.GetIdFidelityByCliente(cliente);
+            if (tmpid != null) IdIntervento = tmpid.IdIntervento;
         }
 
         /// <summary>
