@@ -55,7 +55,7 @@ namespace Selrivik.Logica
         /// </summary>
         public static bool StartFattureSync()
         {
-            StartFattureSync();
+            new FatturaPASync().CodaTabSyncStart();
             return true;
         }
 
