@@ -398,6 +398,12 @@ namespace BackEnd.Tests
             var app = new AppuntamentoCtrl().GetByUid(uid);
             Assert.Equal(DateTime.Today.AddDays(3).AddHours(11), app.DataInizio);
             Assert.Equal(1, app.Dettagli.Single().idTrattamento);
+
+            // fetched again, it keeps both its insertion dates
+            Sql("UPDATE CMtappuntamentiX SET DataInserimentoX = @p0, DataInserimentoWebX = @p1", ieri.Date, ieri.Date.AddDays(-1));
+            Assert.True(Elabora(n));
+            app = new AppuntamentoCtrl().GetByUid(uid);
+            Assert.Equal(new[] { ieri.Date, ieri.Date.AddDays(-1) }, new[] { app.DataInserimento, app.DataInserimentoWeb });
         }
 
         [Fact]

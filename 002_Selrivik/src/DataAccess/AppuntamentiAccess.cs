@@ -346,10 +346,9 @@ namespace Selrivik.DataAccess
                 _Parametri.Add(new DbParametro() { Nome = "ID_AppuntamentoPadre", Valore = obj.idAppuntamentoPadre, Tipo = DbType.Int32 });
                 _Parametri.Add(new DbParametro() { Nome = "Web", Valore = obj.IsWeb, Tipo = DbType.Boolean });
                 _Parametri.Add(new DbParametro() { Nome = "Bloccato", Valore = obj.IsBloccato, Tipo = DbType.Boolean });
-                // DataInserimentoX is set to the current time on every update as well as on
-                // insert.
-                _Parametri.Add(new DbParametro() { Nome = "DataInserimentoX", Valore = Db.SetParamDate(DateTime.Now, true), Tipo = DbType.Date });
-               _Parametri.Add(new DbParametro() { Nome = "DataInserimentoWebX", Valore = Db.SetParamDate(obj.DataInserimento, true), Tipo = DbType.Date });
+                // Both insertion dates keep the values loaded with the appointment.
+                _Parametri.Add(new DbParametro() { Nome = "DataInserimentoX", Valore = Db.SetParamDate(obj.DataInserimento, true), Tipo = DbType.Date });
+               _Parametri.Add(new DbParametro() { Nome = "DataInserimentoWebX", Valore = Db.SetParamDate(obj.DataInserimentoWeb, true), Tipo = DbType.Date });
                 _Parametri.Add(new DbParametro() { Nome = "DataPrenotazioneWeb", Valore = Db.SetParamDate(obj.DataPrenotazioneWeb, true), Tipo = DbType.Date });
                 _Parametri.Add(new DbParametro() { Nome = "wait_paypal", Valore = obj.WaitPaypal, Tipo = DbType.Boolean });
                 _Parametri.Add(new DbParametro() { Nome = "IdTransazione", Valore = Db.SetParam(obj.IdTransazionePagamento), Tipo = DbType.String });
