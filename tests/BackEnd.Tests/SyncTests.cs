@@ -261,6 +261,14 @@ namespace BackEnd.Tests
             Assert.Equal(new[] { "1" }, Vcal<Vc.Operatore>("Operatori").Chiavi);
             Assert.Equal("Anna", Vcal<Vc.Operatore>("Operatori")[1].Nome);
             Assert.Empty(TabSyncCtrl.GetByTipo("Operatori", true));
+
+            // a first full export that the server rejects in part is repeated on the next pass
+            Sql("DELETE FROM TSync");
+            Sql("UPDATE TDipendenti SET Nome = NULL");
+            new OperatoriSync().CodaTabSyncStart();
+            Sql("UPDATE TDipendenti SET Nome = 'Lia'");
+            new OperatoriSync().CodaTabSyncStart();
+            Assert.Equal("Lia", Vcal<Vc.Operatore>("Operatori")[1]?.Nome);
         }
 
         [Fact]
@@ -292,6 +300,19 @@ namespace BackEnd.Tests
             Assert.Equal(new[] { "1" }, Gen<Gen.Pacchetto>("Pacchetti").Chiavi);
             Assert.Equal(1, Gen<Gen.Pacchetto>("Pacchetti")[1].idCliente);
             Assert.Empty(TabSyncCtrl.GetByTipo("Preventivo", true));
+
+            // a package the server rejects (no customer) stays queued, and a first full export with it is repeated
+            Intervento(0);
+            Sql("INSERT INTO TPreventivi (IdIntervento, IdCliente, IdTrattamento, IdProdotto, Data, QuantitaPreviste, QuantitaEffettuate, Prezzo, TotalePrezzo, Chiuso, Accettato, DataScadenza) VALUES (2,0,1,0,@p0,5,1,40,200,0,1,@p1)", ieri, DateTime.Today.AddYears(1));
+            Riga("Preventivo", "ADD_MOD", 2, "idPacchetto");
+            new PacchettiSync().CodaTabSyncStart();
+            Assert.Equal(new[] { 2 }, TabSyncCtrl.GetByTipo("Preventivo", true).Select(r => r.idOggetto));
+            Sql("DELETE FROM TSync");
+            new PacchettiSync().CodaTabSyncStart();
+            Sql("UPDATE TInterventi SET IDCliente = 1");
+            Sql("UPDATE TPreventivi SET IdCliente = 1");
+            new PacchettiSync().CodaTabSyncStart();
+            Assert.Equal(new[] { "1", "2" }, Gen<Gen.Pacchetto>("Pacchetti").Chiavi);
         }
 
         [Fact]

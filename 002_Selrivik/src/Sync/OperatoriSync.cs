@@ -32,6 +32,10 @@ namespace Selrivik.Sync
         private string tipoTsync = "Operatori";
         private string tipoAzione = "ADD_MOD";
         private string nomeOggetto = "idScheda";
+        /// <summary>
+        /// Set by EsportaTutti: true only when the service saved every record of the full export.
+        /// </summary>
+        private bool esportaTuttiOk;
 
         public OperatoriSync()
         {
@@ -57,16 +61,21 @@ namespace Selrivik.Sync
                 // newer than the stored date.
                 var lastDateUpdate = DateTime.Now;
                 //se è la prima sicronizzazione allora carica tutti gli operatori
+                bool primaSyncOk = true;
                 if (tabSyncOperatore.DataModifica == Db.ACCESS_MIN_DATE)
                 {
                     //faccio questo poiché se non ci sono operatori in cache CoreServices mi crea lo stesso i vari 
                     //IsUsed_operatore che non dovrebbe creare
                     EsportaTutti();
+                    primaSyncOk = this.esportaTuttiOk;
                 }
-                // The marker is stamped even if the full export failed, so the full export is
-                // never repeated on its own later.
-                tabSyncOperatore.DataModifica = lastDateUpdate;
-                TabSyncCtrl.SetOrModUniqueSync(tabSyncOperatore);
+                // The marker date is stored only when the full export succeeded, so a failed full
+                // export is repeated on the next run.
+                if (primaSyncOk)
+                {
+                    tabSyncOperatore.DataModifica = lastDateUpdate;
+                    TabSyncCtrl.SetOrModUniqueSync(tabSyncOperatore);
+                }
                 logger.Debug("data ultima Modifica per tab sync " + tabSyncOperatore.DataModifica);
 
                 // Queued rows are sent one by one; a failed row is not re-saved here (ifErrorSave
@@ -103,7 +112,7 @@ namespace Selrivik.Sync
         public void EsportaTutti()
         {
             List<Operatore> parsedOperatori = OperatoreCtrl.GetAll(true);
-            EsportaLista(parsedOperatori, true);
+            this.esportaTuttiOk = EsportaLista(parsedOperatori, true).Count == 0;
         }
 
         /// <summary>

@@ -37,6 +37,10 @@ namespace Selrivik.Sync
         private string tipoTsync = "Preventivo";
         private string tipoAzione = "ADD_MOD";
         private string nomeOggetto = "idPacchetto";
+        /// <summary>
+        /// Set by EsportaTutti: true only when the service saved every record of the full export.
+        /// </summary>
+        private bool esportaTuttiOk;
         public IMapper configurazione = Utility.utility.MappaSelrivik("Pacchetto");
 
         public PacchettiSync()
@@ -62,12 +66,19 @@ namespace Selrivik.Sync
                 // caught by later syncs.
                 var lastDateUpdate = DateTime.Now;
                 //se è la prima sicronizzazione allora carica tutti i pacchetti
+                bool primaSyncOk = true;
                 if (tabSyncPacchetto.DataModifica == Db.ACCESS_MIN_DATE)
                 {
                     EsportaTutti();
+                    primaSyncOk = this.esportaTuttiOk;
                 }
-                tabSyncPacchetto.DataModifica = lastDateUpdate;
-                TabSyncCtrl.SetOrModUniqueSync(tabSyncPacchetto);
+                // The marker date is stored only when the full export succeeded, so a failed full
+                // export is repeated on the next run.
+                if (primaSyncOk)
+                {
+                    tabSyncPacchetto.DataModifica = lastDateUpdate;
+                    TabSyncCtrl.SetOrModUniqueSync(tabSyncPacchetto);
+                }
                 logger.Debug("data ultima Modifica per tab sync " + tabSyncPacchetto.DataModifica);
 
                 List<TabSync> codaDaInv = TabSyncCtrl.GetByTipo(tipoTsync, true);
@@ -78,12 +89,10 @@ namespace Selrivik.Sync
                     List<int> listaIdSchedeErrori = new List<int>();
                     foreach (TabSync item in codaDaInv)
                     {
-                        // A queued package that fails is logged and its row deleted anyway, so it
-                        // is not retried on the next drain.
+                        // A queued package that fails keeps its row and is retried on the next drain.
                         if (!TabSyncAction(item, false))
                         {
                             listaIdSchedeErrori.Add(item.idOggetto);
-                            TabSyncCtrl.Delete(item.id);
                         }
                     }
                     SyncCompletato?.Invoke(true, codaDaInv.Count + " pacchetti esportati con successo", codaDaInv.Count, codaDaInv.Count - listaIdSchedeErrori.Count, Utility.utility.GetCurrentMethod());
@@ -101,7 +110,7 @@ namespace Selrivik.Sync
             // GetAllWeb is used instead of a plain read so the same checks as single-package
             // export apply, including those on missing staff.
             List<Pacchetto> parsedPack = pCtrl.GetAllWeb();
-            EsportaLista(parsedPack, true);
+            this.esportaTuttiOk = EsportaLista(parsedPack, true).Count == 0;
         }
 
         public void SyncToWeb(int id, string nomeOggetto, string azione, string valore)
