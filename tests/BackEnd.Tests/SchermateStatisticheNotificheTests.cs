@@ -206,11 +206,11 @@ namespace BackEnd.Tests
         }
 
         /// <summary>The notification centre of company codice; the app settings (paid add-on) are given only with abilitata.</summary>
-        frmNotifiche Notifiche(int codice, bool abilitata = true, int maxGiorno = 0, int maxSettimana = 0)
+        frmNotifiche Notifiche(int codice, bool abilitata = true, int maxGiorno = 0, int maxSettimana = 0, bool ios = true)
         {
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             Cache.Azienda.Codice = codice;
-            if (abilitata) Servizi.ServizioIxveren.ImpostaApp(s.Servizi.Dati, codice, Hub, "hub" + codice, true, true, maxGiorno, maxSettimana);
+            if (abilitata) Servizi.ServizioIxveren.ImpostaApp(s.Servizi.Dati, codice, Hub, "hub" + codice, ios, true, maxGiorno, maxSettimana);
             var f = new frmNotifiche();
             f.Show();
             return f;
@@ -315,6 +315,18 @@ namespace BackEnd.Tests
                 }
                 Assert.Equal(new[] { "Prima" }, Memorizzate(804).Concat(Memorizzate(805)).Select(n => n.Titolo).Distinct());
                 Assert.Equal(4, Inviate("hub804").Length + Inviate("hub805").Length);
+                using (var f = Notifiche(806, maxGiorno: 1, ios: false))
+                {
+                    Scrivi(f, "Prima", "uno", true);
+                    Scrivi(f, "Seconda", "due", true);
+                    Assert.Equal("Attenzione non è possibile inviare più di 1 notifica al giorno", avvisi.Testi.Last());
+                    // the test button's sends to every hub leave this company's limits in place
+                    Servizi.ServizioIxveren.ImpostaApp(s.Servizi.Dati, 807, Hub, "hub807", true, true, 0, 0);
+                    Clic(Trova<Control>(f, "button1"));
+                    Attendi(() => avvisi.Testi.Last().StartsWith("ok:"));
+                    Scrivi(f, "Terza", "tre", true);
+                    Assert.Equal("Attenzione non è possibile inviare più di 1 notifica al giorno", avvisi.Testi.Last());
+                }
             }
         }
 

@@ -184,8 +184,9 @@ namespace Selrivik.UI
                 foreach (var item in storicoOggi)
                 {
                     // A send to both platforms writes one history row tagged "iOS" and one tagged
-                    // "Android". Counting only iOS or untagged rows counts such a send once.
-                    if (item.Sistema == null || item.Sistema == "iOS")
+                    // "Android". Counting only iOS or untagged rows counts such a send once; with iOS
+                    // off, each send writes only its "Android" row, which is counted.
+                    if (item.Sistema == null || item.Sistema == "iOS" || (!impostazioniApp.IsIos && item.Sistema == "Android"))
                     {
                         if (item.DataInvio.Date == DateTime.Now.Date) // conta le notifiche di oggi
                             countG++;
@@ -633,8 +634,8 @@ namespace Selrivik.UI
 
         /// <summary>
         /// Sends a fixed test iOS notification in test-send mode to every configured hub and lists
-        /// the successes and failures. Each pass replaces impostazioniApp, which
-        /// SendNotificationAsync and ControlloRegoleInvio read.
+        /// the successes and failures. Each hub's settings stay local, so the company's
+        /// impostazioniApp is left as it was.
         /// </summary>
         private async void button1_Click(object sender, EventArgs e)
         {
@@ -649,9 +650,9 @@ namespace Selrivik.UI
             {
                 try
                 {
-                    impostazioniApp = serviceItnegra.GetImpostazioniApp(item.CodiceCliente, out msgResp);
+                    var impostazioniHub = serviceItnegra.GetImpostazioniApp(item.CodiceCliente, out msgResp);
 
-                    NotificationHubClient hub = NotificationHubClient.CreateClientFromConnectionString(impostazioniApp.HubConnection, impostazioniApp.HubPath, true);
+                    NotificationHubClient hub = NotificationHubClient.CreateClientFromConnectionString(impostazioniHub.HubConnection, impostazioniHub.HubPath, true);
                     
                     JObject oIos = JObject.FromObject(
                     new
