@@ -152,6 +152,10 @@ namespace BackEnd.Tests
             Assert.Equal(new[] { "10.00", "8.20" }, Valori(xml, "PrezzoUnitario"));
             Assert.Equal(new[] { "10.00", "8.20" }, Valori(xml, "PrezzoTotale"));
             Assert.Equal(new[] { "22.00", "22.00", "22.00" }, Valori(xml, "AliquotaIVA"));
+            // the currency is the region's, also where the language code is no region
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-IE");
+            Assert.Equal("EUR", Valori(Xml(Fattura((12.2m, 22))), "Divisa").Single());
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("it-IT");
         }
 
         [Fact]

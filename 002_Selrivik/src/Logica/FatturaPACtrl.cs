@@ -117,10 +117,9 @@ namespace Selrivik.Logica
         {
             string cultureInfo = CultureInfo.CurrentCulture.EnglishName;
             string strError = "";
-            // The currency comes from the region named by the UI language code. For example,
-            // culture "it-IT" gives "IT" and then "EUR". A language whose code is not also a
-            // region name makes RegionInfo throw.
-            RegionInfo currentRegion = new RegionInfo(CultureInfo.CurrentCulture.TwoLetterISOLanguageName.ToUpper());
+            // The currency comes from the region of the current culture. For example, culture
+            // "it-IT" gives "IT" and then "EUR".
+            RegionInfo currentRegion = new RegionInfo(CultureInfo.CurrentCulture.Name);
             string currentCurrencySymbol = currentRegion.ISOCurrencySymbol;
 
             FatturaElettronicaType fattTrasmissione = new FatturaElettronicaType();
