@@ -346,8 +346,11 @@ namespace BackEnd.Tests
                 var filtro = Trova<cuFiltroClientiInattivi>(f, "cuFiltroClientiInattivi1");
                 Func<string> conteggio = () => Trova<Label>(filtro, "clientiFiltratiLabel").Text;
                 Assert.Equal("2 clienti inattivi da 15 Giorni", conteggio());
+                Clic(Trova<Control>(filtro, "inviaButton"));
                 filtro.Giorni = 30;
                 Assert.Equal("1 clienti inattivi da 30 Giorni", conteggio());
+                Clic(Trova<Control>(filtro, "inviaButton"));
+                Assert.Single(Trova<cuElencoClienti>(filtro, "cuElencoClienti1").ListaClienti);
                 Trova<TextBox>(filtro, "inattivoDaGiorniTextBox").Text = "abc";
                 Assert.Equal("0 clienti inattivi da abc Giorni", conteggio());
                 Assert.Equal(new[] { "Ci manchi" }, Trova<ComboBox>(filtro, "testiSmsComboBox").Items.Cast<string>());

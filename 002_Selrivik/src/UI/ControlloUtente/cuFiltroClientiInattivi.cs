@@ -158,6 +158,8 @@ namespace Selrivik.UI.ControlloUtente
             elenco.Name = "cuElencoClienti1";
             elenco.Size = new System.Drawing.Size(632, 25);
             elenco.TabIndex = 97;
+            // The list of an earlier send is released, or it would stay in front of the new one.
+            foreach (Control vecchio in this.Controls.Find(elenco.Name, false)) vecchio.Dispose();
             this.Controls.Add(elenco);
             // Uses the list from the most recent TextChanged filter without querying again.
             foreach (var cliente in listaClienti)
