@@ -294,6 +294,7 @@ namespace BackEnd.Tests
             Gen<Gen.Pacchetto>("Pacchetti").Metti(9, new Gen.Pacchetto { idPreventivoSelrivik = 9, idCliente = 1 });
             Riga("Preventivo", "ADD_MOD", 1, "idPacchetto");
             Riga("Preventivo", "CANC", 9, "idPacchetto");
+            Riga("Preventivo", "ADD_MOD", 5, "idPacchetto"); // deleted since
 
             new PacchettiSync().CodaTabSyncStart();
 

@@ -46,10 +46,10 @@ namespace Selrivik.Logica
         {
             DataTable dt = Adapter.GetPacchettoByIdWeb(id);
 
-            // Starts as a new object, so with no rows an empty package is returned, never null.
-            // With several rows the last one wins, and a row missing a required key makes the
-            // result null.
-            var objPcc = new Pacchetto();
+            // With no rows (a package deleted since it was queued) the result is null. With
+            // several rows the last one wins, and a row missing a required key makes the result
+            // null.
+            var objPcc = dt.Rows.Count > 0 ? new Pacchetto() : null;
             foreach (DataRow dr in dt.Rows)
             {
                 objPcc = DataRowToPacchettoWeb(objPcc, dr);
